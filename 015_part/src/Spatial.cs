@@ -1,0 +1,21 @@
+using Godot;
+
+/// <summary>
+/// Base is fully qualified because this class's own name shadows Godot.Spatial.
+/// </summary>
+public class Spatial : Godot.Spatial
+{
+    public override void _Ready()
+	{
+		WebRTCPeerConnection test = new WebRTCPeerConnection();
+		WebRTCBar bar = new WebRTCBar();
+	}
+
+	private class WebRTCBar : WebRTCPeerConnection
+	{
+		public WebRTCBar()
+		{
+			test = 5;
+		}
+	}
+}

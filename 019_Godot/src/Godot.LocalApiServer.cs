@@ -1,0 +1,102 @@
+#pragma warning disable CS0109 // Disable warning about redundant 'new' keyword
+
+using System;
+using Godot.NativeInterop;
+
+namespace Godot
+{
+    public partial class LocalApiServer : Node
+    {
+        /// <summary>
+        /// The managed type passed to ConstructAndInitialize so the native instance is tied to this
+        /// exact C# class.
+        /// </summary>
+        private static readonly global::System.Type CachedType = typeof(LocalApiServer);
+
+#pragma warning disable CS0169
+        /// <summary>
+        /// Must match the class name registered in ClassDB; constructor lookup resolves through
+        /// this string.
+        /// </summary>
+        private static readonly StringName NativeName = "LocalApiServer";
+#pragma warning restore CS0169
+
+#pragma warning disable CA1823 // Avoid unused private fields
+        /// <summary>
+        /// Resolved once when the type is first used; a name missing from ClassDB leaves
+        /// construction unable to succeed.
+        /// </summary>
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Performance", "CA1823:Avoid unused private fields", Justification = "Used for caching.")]
+        private static readonly unsafe delegate* unmanaged<IntPtr> NativeCtor = GodotObject.ClassDB_get_constructor(NativeName);
+#pragma warning restore CA1823
+
+        /// <summary>
+        /// Constructs a new <see cref="LocalApiServer"/> instance.
+        /// </summary>
+        public unsafe LocalApiServer() : this(false)
+        {
+            // Passes refCounted: false because a Node is freed explicitly or by the scene tree,
+            // not by reference counts.
+            ConstructAndInitialize(NativeCtor, NativeName, CachedType, refCounted: false);
+        }
+
+        /// <summary>
+        /// Constructs a new <see cref="LocalApiServer"/> instance.
+        /// </summary>
+        internal LocalApiServer(bool memoryOwn) : base(memoryOwn)
+        {
+        }
+
+        /// <summary>
+        /// The MethodName class holds native names of methods for reflection-free interaction with Godot's API.<br />
+        /// Use the members of this class in combination with node's <c>HasMethod</c>, <c>SendMessage</c>,
+        /// <c>TrySendMessage</c>, <c>ObjectCore.Call(StringName, Variant[])</c> etc.
+        /// </summary>
+        public new class MethodName : Node.MethodName
+        {
+        } // class MethodName
+
+        /// <summary>
+        /// The SignalName class holds native names of signals that can be connected via Godot's API.<br />
+        /// Use the members of this class in combination with node's <c>Connect</c>, <c>Disconnect</c>, <c>Emit</c>,
+        /// <c>HasSignal</c>, etc.
+        /// </summary>
+        public new class SignalName : Node.SignalName
+        {
+        } // class SignalName
+
+#pragma warning disable CS0109 // Disable warning about redundant 'new' keyword
+        /// <summary>
+        /// Empty because this class adds no properties of its own; inherited names stay reachable
+        /// through the base class.
+        /// </summary>
+        public new class PropertyName : Node.PropertyName
+        {
+        } // class PropertyName
+
+#pragma warning restore CS0109
+
+#pragma warning disable CS0109 // Disable warning about redundant 'new' keyword
+
+        /// <inheritdoc cref="GodotObject.InvokeGodotClassMethod(in godot_string_name,NativeVariantPtrArgs,out godot_variant)"/>
+        protected internal override bool InvokeGodotClassMethod(in godot_string_name method, NativeVariantPtrArgs args, out godot_variant ret)
+        {
+            // No class-specific methods are bound, so every call falls through to the base
+            // dispatch.
+            return base.InvokeGodotClassMethod(method, args, out ret);
+        }
+
+        /// <inheritdoc cref="GodotObject.HasGodotClassMethod(in godot_string_name)"/>
+        protected internal override bool HasGodotClassMethod(in godot_string_name method)
+        {
+            return base.HasGodotClassMethod(method);
+        }
+
+        /// <inheritdoc cref="GodotObject.HasGodotClassSignal(in godot_string_name)"/>
+        protected internal override bool HasGodotClassSignal(in godot_string_name signal)
+        {
+            return base.HasGodotClassSignal(signal);
+        }
+#pragma warning restore CS0109
+    }
+}
