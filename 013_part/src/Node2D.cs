@@ -2,9 +2,7 @@ using Godot;
 
 public partial class Node2D : Godot.Node2D
 {
-    
-    public override void _Ready()
-    {}
+    private Node test;
 
     /// <summary>
     /// Runs when the scene instances this script, before _Ready, so the test node already exists

@@ -1,0 +1,142 @@
+// Engine stand-in: the base of every engine object. The object gets its native handle from the
+// engine's constructor and is tied to it; signals, dynamic calls and properties work in memory.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using Godot.NativeInterop;
+
+namespace Godot
+{
+    public partial class GodotObject : IDisposable
+    {
+        internal IntPtr NativePtr;
+        private bool _disposed;
+        private readonly Dictionary<string, List<Callable>> _connections = new();
+
+        public GodotObject() : this(false)
+        {
+            unsafe
+            {
+                StringName nativeName = NativeClassName(GetType());
+                ConstructAndInitialize(ClassDB_get_constructor(nativeName), nativeName, GetType(), this is RefCounted);
+            }
+        }
+
+        internal GodotObject(bool memoryOwn)
+        {
+        }
+
+        /// <summary>The engine class a type stands on: the nearest class of the engine's assembly.</summary>
+        internal static string NativeClassName(Type type)
+        {
+            while (type.Assembly != typeof(GodotObject).Assembly)
+                type = type.BaseType;
+            return type == typeof(GodotObject) ? "Object" : type.Name;
+        }
+
+        internal unsafe void ConstructAndInitialize(delegate* unmanaged<godot_bool, IntPtr> nativeCtor,
+            StringName nativeName, Type cachedType, bool refCounted)
+        {
+            if (NativePtr != IntPtr.Zero)
+                return;
+            NativePtr = nativeCtor(godot_bool.True);
+            var handle = GCHandle.Alloc(this, refCounted ? GCHandleType.Weak : GCHandleType.Normal);
+            NativeFuncs.godotsharp_internal_tie_managed_to_unmanaged(NativePtr, nativeName.NativeValue,
+                GCHandle.ToIntPtr(handle), refCounted.ToGodotBool());
+        }
+
+        internal static unsafe delegate* unmanaged<godot_bool, IntPtr> ClassDB_get_constructor(StringName type)
+        {
+            IntPtr ctor = NativeFuncs.godotsharp_get_class_constructor(type.NativeValue);
+            if (ctor == IntPtr.Zero)
+                throw new InvalidOperationException($"No native constructor for class '{type}'.");
+            return (delegate* unmanaged<godot_bool, IntPtr>)ctor;
+        }
+
+        public static IntPtr GetPtr(GodotObject instance)
+        {
+            if (instance == null)
+                return IntPtr.Zero;
+            if (instance._disposed || instance.NativePtr == IntPtr.Zero)
+                throw new ObjectDisposedException(instance.GetType().FullName);
+            return instance.NativePtr;
+        }
+
+        public ulong GetInstanceId() => (ulong)NativePtr;
+
+        public static bool IsInstanceValid(GodotObject instance) => instance != null && !instance._disposed;
+
+        public void Free() => Dispose();
+
+        public void Dispose()
+        {
+            if (_disposed)
+                return;
+            OnFree();
+            _disposed = true;
+            if (NativePtr != IntPtr.Zero)
+                NativeFuncs.godotsharp_object_destroy(NativePtr);
+            NativePtr = IntPtr.Zero;
+            GC.SuppressFinalize(this);
+        }
+
+        /// <summary>What the engine does for a class as the object is freed.</summary>
+        internal virtual void OnFree()
+        {
+        }
+
+        public Error Connect(StringName signal, Callable callable, uint flags = 0)
+        {
+            if (!_connections.TryGetValue(signal, out var list))
+                _connections[signal] = list = new List<Callable>();
+            if (list.Contains(callable))
+                return Error.InvalidParameter;
+            list.Add(callable);
+            return Error.Ok;
+        }
+
+        public void Disconnect(StringName signal, Callable callable)
+        {
+            if (_connections.TryGetValue(signal, out var list))
+                list.Remove(callable);
+        }
+
+        public bool IsConnected(StringName signal, Callable callable) =>
+            _connections.TryGetValue(signal, out var list) && list.Contains(callable);
+
+        public Error EmitSignal(StringName signal, params Variant[] args)
+        {
+            if (!_connections.TryGetValue(signal, out var list))
+                return Error.Unavailable;
+            foreach (Callable callable in list.ToArray())
+                callable.Call(args);
+            return Error.Ok;
+        }
+
+        /// <summary>Calls a method of the object's script or class by name, converting the arguments.</summary>
+        public Variant Call(StringName method, params Variant[] args)
+        {
+            MethodInfo info = FindMethod(method, args.Length);
+            if (info == null)
+                throw new MissingMethodException(GetType().Name, method);
+            ParameterInfo[] parameters = info.GetParameters();
+            object[] values = new object[parameters.Length];
+            for (int i = 0; i < parameters.Length; i++)
+                values[i] = i < args.Length ? args[i].ConvertTo(parameters[i].ParameterType) : parameters[i].DefaultValue;
+            return Variant.From(info.Invoke(this, values));
+        }
+
+        public bool HasMethod(StringName method) => FindMethod(method, -1) != null;
+
+        private MethodInfo FindMethod(string name, int argCount)
+        {
+            const BindingFlags flags = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+            return GetType().GetMethods(flags).FirstOrDefault(m => m.Name == name && (argCount < 0
+                || (argCount <= m.GetParameters().Length && m.GetParameters().Skip(argCount).All(p => p.HasDefaultValue))));
+        }
+
+        public override string ToString() => $"<{GetType().Name}#{GetInstanceId()}>";
+    }
+}

@@ -1,0 +1,189 @@
+// Engine executable stand-in: what the engine's executable does for a game and no more. It hands
+// the game's entry its tables, instantiates a script as the root of a scene whose child nodes it
+// is told on the command line, runs frames, delivers input and signal emissions, and prints what
+// the game printed and what the scene shows at the end.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using Godot;
+using Godot.Bridge;
+using Godot.NativeInterop;
+
+namespace GodotHost
+{
+    public static unsafe class Program
+    {
+        private const string Usage =
+            "usage: Host <script|res://path|EngineClass> [child/path=Type ...] [--frames N] [--delta SECONDS]\n" +
+            "            [--hold ACTION] [--key KEY@FRAME] [--click X,Y@FRAME] [--connect FROM:SIGNAL:TO:METHOD]\n" +
+            "            [--emit NODE:SIGNAL@FRAME] [--call METHOD] [--table-size BYTES]";
+
+        private static ManagedCallbacks _managed;
+
+        public static int Main(string[] args)
+        {
+            if (args.Length == 0 || args[0].StartsWith("--"))
+            {
+                Console.Error.WriteLine(Usage);
+                return 2;
+            }
+
+            string scene = args[0];
+            var children = new List<(string Path, string Type)>();
+            var events = new List<(int Frame, string Kind, string Value)>();
+            var connections = new List<string>();
+            var holds = new List<string>();
+            var calls = new List<string>();
+            int frames = 3;
+            double delta = 1.0 / 60.0;
+            int tableSize = sizeof(UnmanagedCallbacks);
+            for (int i = 1; i < args.Length; i++)
+            {
+                string arg = args[i];
+                if (!arg.StartsWith("--"))
+                {
+                    string[] pair = arg.Split('=', 2);
+                    children.Add((pair[0], pair.Length > 1 ? pair[1] : "Node"));
+                    continue;
+                }
+                string value = ++i < args.Length ? args[i] : throw new ArgumentException($"{arg} needs a value.\n{Usage}");
+                switch (arg)
+                {
+                    case "--frames": frames = int.Parse(value, CultureInfo.InvariantCulture); break;
+                    case "--delta": delta = double.Parse(value, CultureInfo.InvariantCulture); break;
+                    case "--hold": holds.Add(value); break;
+                    case "--connect": connections.Add(value); break;
+                    case "--call": calls.Add(value); break;
+                    case "--table-size": tableSize = int.Parse(value, CultureInfo.InvariantCulture); break;
+                    case "--key" or "--click" or "--emit":
+                        string[] at = value.Split('@');
+                        events.Add((at.Length > 1 ? int.Parse(at[1], CultureInfo.InvariantCulture) : 1, arg, at[0]));
+                        break;
+                    default: throw new ArgumentException($"Unknown option {arg}.\n{Usage}");
+                }
+            }
+
+            if (!StartGame(tableSize))
+            {
+                Console.WriteLine("[host] the game's entry failed");
+                return 1;
+            }
+
+            Console.WriteLine($"[host] global classes: {string.Join(", ", ScriptManagerBridge.GetGlobalClassNames())}");
+            var tree = new SceneTree();
+            GodotObject instance = Instantiate(scene) ?? throw new ArgumentException($"No script or class '{scene}'.");
+            if (instance is not Node root)
+            {
+                Console.WriteLine($"[host] object: {instance.GetType().Name}");
+                foreach (string method in calls)
+                    Console.WriteLine($"[host] {method}() = {instance.Call(method)}");
+                return 0;
+            }
+            foreach (var (path, type) in children)
+            {
+                int slash = path.LastIndexOf('/');
+                Node parent = slash < 0 ? root : root.GetNode(path.Substring(0, slash));
+                var child = (Node)Instantiate(type) ?? throw new ArgumentException($"No script or node class '{type}'.");
+                child.Name = path.Substring(slash + 1);
+                parent.AddChild(child);
+            }
+            foreach (string connection in connections)
+            {
+                string[] part = connection.Split(':');
+                root.GetNode(part[0]).Connect(part[1], new Callable(root.GetNode(part[2]), part[3]));
+            }
+            foreach (string action in holds)
+            {
+                InputMap.AddAction(action);
+                Input.ActionPress(action);
+            }
+
+            tree.Root.AddChild(root);
+            Console.WriteLine($"[host] scene ready: {root.Name} ({root.GetType().Name})");
+            foreach (string method in calls)
+                Console.WriteLine($"[host] {method}() = {root.Call(method)}");
+
+            for (int frame = 1; frame <= frames; frame++)
+            {
+                foreach (var ev in events.Where(e => e.Frame == frame))
+                    Deliver(root, ev.Kind, ev.Value);
+                if (tree._PhysicsProcess(delta) | tree._Process(delta))
+                {
+                    Console.WriteLine($"[host] quit at frame {frame}, exit code {tree.ExitCode}");
+                    break;
+                }
+            }
+
+            Console.WriteLine("[host] scene at the end:");
+            Show(tree.Root, 1);
+            return tree.ExitCode;
+        }
+
+        private static bool StartGame(int tableSize)
+        {
+            var table = new UnmanagedCallbacks
+            {
+                godotsharp_print = &Print,
+                godotsharp_printerr = &PrintErr,
+            };
+            NativeEngine.FillTable(ref table);
+
+            MethodInfo entry = Assembly.Load("Game").GetTypes()
+                .SelectMany(t => t.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+                .First(m => m.GetCustomAttribute<UnmanagedCallersOnlyAttribute>()?.EntryPoint == "godotsharp_game_main_init");
+            var init = (delegate* unmanaged<IntPtr, IntPtr, IntPtr, int, godot_bool>)entry.MethodHandle.GetFunctionPointer();
+            ManagedCallbacks managed = default;
+            godot_bool ok = init(NativeLibrary.GetMainProgramHandle(), (IntPtr)(&managed), (IntPtr)(&table), tableSize);
+            _managed = managed;
+            return ok.ToBool();
+        }
+
+        /// <summary>A script through the game's callback, else an engine class.</summary>
+        private static GodotObject Instantiate(string name)
+        {
+            IntPtr ptr;
+            fixed (char* chars = name)
+                ptr = _managed.ScriptManagerBridge_CreateManagedForScript(chars, name.Length);
+            return ptr != IntPtr.Zero ? InteropUtils.UnmanagedGetManaged(ptr) : ClassDB.Instantiate(name).AsGodotObject();
+        }
+
+        private static void Deliver(Node root, string kind, string value)
+        {
+            switch (kind)
+            {
+                case "--key":
+                    Console.WriteLine($"[host] key {value}");
+                    Input.ParseInputEvent(new InputEventKey { Pressed = true, Keycode = Enum.Parse<Key>(value, true) });
+                    break;
+                case "--emit":
+                    string[] part = value.Split(':');
+                    Console.WriteLine($"[host] emit {part[1]} on {part[0]}");
+                    root.GetNode(part[0]).EmitSignal(part[1]);
+                    break;
+            }
+        }
+
+        private static void Show(Node node, int depth)
+        {
+            string state = node switch
+            {
+                Godot.Node2D n => $" position={n.Position} rotation={n.Rotation.ToString(CultureInfo.InvariantCulture)}",
+                Label n => $" text=\"{n.Text}\"",
+                Godot.Button n => $" text=\"{n.Text}\"",
+                _ => "",
+            };
+            Console.WriteLine($"{new string(' ', depth * 2)}{node.Name} ({node.GetType().Name}){state}");
+            for (int i = 0; i < node.GetChildCount(); i++)
+                Show(node.GetChild(i), depth + 1);
+        }
+
+        [UnmanagedCallersOnly]
+        private static void Print(char* message, int length) => Console.WriteLine(new string(message, 0, length));
+
+        [UnmanagedCallersOnly]
+        private static void PrintErr(char* message, int length) => Console.Error.WriteLine(new string(message, 0, length));
+    }
+}
