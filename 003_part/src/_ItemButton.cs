@@ -2,6 +2,9 @@ using Godot;
 
 public partial class ItemButton : TextureButton
 {
+	[Export]
+	public Resource itemResource;
+
 	public override void _Ready()
 	{
 	}
@@ -10,7 +13,7 @@ public partial class ItemButton : TextureButton
 	/// <summary>
 	/// Runs every frame so the button image follows changes to the assigned item.
 	/// </summary>
-	public override void _Process(float delta)
+	public override void _Process(double delta)
 	{
 		ItemResource item = (ItemResource)itemResource;
 
@@ -27,5 +30,7 @@ public partial class ItemButton : TextureButton
 
 public class ItemResource : Resource
 {
+	[Export]
+	public Texture2D icon;
 
 }

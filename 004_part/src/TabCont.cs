@@ -2,6 +2,8 @@ using Godot;
 
 public partial class TabCont : TabContainer
 {
+	private Button btn;
+
 	// Called when the node enters the scene tree for the first time.
 	public override void _Ready()
 	{

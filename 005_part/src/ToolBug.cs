@@ -4,15 +4,15 @@ using Godot;
 /// Tool makes the engine run these callbacks in the editor too, so rotation animates there.
 /// </summary>
 [Tool]
-public class S1 : Sprite
+public class S1 : Sprite2D
 {
     [Export]
     protected int S1Int = 5;
     public override void _Ready() { }
-    public override void _PhysicsProcess(float delta)
+    public override void _PhysicsProcess(double delta)
     {
         // Rotation is in radians, so the sprite turns one radian per second of physics time.
-        Rotation += delta;
+        Rotation += (float)delta;
         base._PhysicsProcess(delta);
     }
 

@@ -6,7 +6,7 @@ public class Control : Godot.Control
     {
         var testResource = new RStatistics();
         testResource.kills = 100; ;
-        ResourceSaver.Save("test.tres", testResource);
+        ResourceSaver.Save(testResource, "test.tres");
         var loadResource = ResourceLoader.Load("res://test.tres") as RStatistics;
         GD.Print(loadResource.kills);
     }

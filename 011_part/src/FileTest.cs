@@ -6,9 +6,9 @@ public class FileTest : Node
 
   public override void _Ready()
   {
-    var dank = new Godot.File();
+    var dank = Godot.FileAccess.Open(TestFilePath, Godot.FileAccess.ModeFlags.WriteRead);
     // WriteRead truncates the file; the Error code reports whether opening succeeded.
-    Godot.Error res = dank.Open(TestFilePath, Godot.File.ModeFlags.WriteRead);
+    Godot.Error res = Godot.FileAccess.GetOpenError();
     Godot.GD.Print(res);
   }
 }

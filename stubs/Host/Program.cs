@@ -19,7 +19,8 @@ namespace GodotHost
         private const string Usage =
             "usage: Host <script|res://path|EngineClass> [child/path=Type ...] [--frames N] [--delta SECONDS]\n" +
             "            [--hold ACTION] [--key KEY@FRAME] [--click X,Y@FRAME] [--connect FROM:SIGNAL:TO:METHOD]\n" +
-            "            [--emit NODE:SIGNAL@FRAME] [--call METHOD] [--table-size BYTES]";
+            "            [--emit NODE:SIGNAL@FRAME] [--call METHOD] [--set NODE:PROPERTY=VALUE] [--path DIR]\n" +
+            "            [--table-size BYTES]";
 
         private static ManagedCallbacks _managed;
 
@@ -37,6 +38,7 @@ namespace GodotHost
             var connections = new List<string>();
             var holds = new List<string>();
             var calls = new List<string>();
+            var sets = new List<string>();
             int frames = 3;
             double delta = 1.0 / 60.0;
             int tableSize = sizeof(UnmanagedCallbacks);
@@ -57,6 +59,8 @@ namespace GodotHost
                     case "--hold": holds.Add(value); break;
                     case "--connect": connections.Add(value); break;
                     case "--call": calls.Add(value); break;
+                    case "--set": sets.Add(value); break;
+                    case "--path": ProjectSettings.ProjectPath = System.IO.Path.GetFullPath(value); break;
                     case "--table-size": tableSize = int.Parse(value, CultureInfo.InvariantCulture); break;
                     case "--key" or "--click" or "--emit":
                         string[] at = value.Split('@');
@@ -95,6 +99,8 @@ namespace GodotHost
                 string[] part = connection.Split(':');
                 root.GetNode(part[0]).Connect(part[1], new Callable(root.GetNode(part[2]), part[3]));
             }
+            foreach (string assignment in sets)
+                Assign(root, assignment);
             foreach (string action in holds)
             {
                 InputMap.AddAction(action);
@@ -141,13 +147,32 @@ namespace GodotHost
             return ok.ToBool();
         }
 
-        /// <summary>A script through the game's callback, else an engine class.</summary>
+        /// <summary>A script through the game's callback, else an engine class; Godot.X is always the engine's class X.</summary>
         private static GodotObject Instantiate(string name)
         {
+            if (name.StartsWith("Godot."))
+                return ClassDB.Instantiate(name.Substring(6)).AsGodotObject();
             IntPtr ptr;
             fixed (char* chars = name)
                 ptr = _managed.ScriptManagerBridge_CreateManagedForScript(chars, name.Length);
             return ptr != IntPtr.Zero ? InteropUtils.UnmanagedGetManaged(ptr) : ClassDB.Instantiate(name).AsGodotObject();
+        }
+
+        /// <summary>NODE:PROPERTY[.PROPERTY]=VALUE, where VALUE is new:Type, a number, true/false or text.</summary>
+        private static void Assign(Node root, string assignment)
+        {
+            string[] target = assignment.Split(':', 2);
+            string[] pair = target[1].Split('=', 2);
+            string[] members = pair[0].Split('.');
+            GodotObject owner = root.GetNode(target[0]);
+            foreach (string member in members.SkipLast(1))
+                owner = owner.Get(member).AsGodotObject();
+            string text = pair[1];
+            Variant value = text.StartsWith("new:") ? Variant.From(Instantiate(text.Substring(4)))
+                : long.TryParse(text, out long integer) ? integer
+                : double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out double real) ? real
+                : bool.TryParse(text, out bool flag) ? flag : text;
+            owner.Set(members[^1], value);
         }
 
         private static void Deliver(Node root, string kind, string value)
@@ -173,12 +198,25 @@ namespace GodotHost
                 Godot.Node2D n => $" position={n.Position} rotation={n.Rotation.ToString(CultureInfo.InvariantCulture)}",
                 Label n => $" text=\"{n.Text}\"",
                 Godot.Button n => $" text=\"{n.Text}\"",
+                TextureButton n => $" texture_normal={Describe(n.TextureNormal)}",
                 _ => "",
             };
+            // The script's own fields, as a debugger shows them.
+            for (Type type = node.GetType(); type.Assembly != typeof(GodotObject).Assembly; type = type.BaseType)
+                foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                    state += $" {field.Name}={Describe(field.GetValue(node))}";
             Console.WriteLine($"{new string(' ', depth * 2)}{node.Name} ({node.GetType().Name}){state}");
             for (int i = 0; i < node.GetChildCount(); i++)
                 Show(node.GetChild(i), depth + 1);
         }
+
+        private static string Describe(object value) => value switch
+        {
+            null => "null",
+            Node node => node.Name,
+            GodotObject obj => obj.GetType().Name,
+            _ => Variant.From(value).ToString(),
+        };
 
         [UnmanagedCallersOnly]
         private static void Print(char* message, int length) => Console.WriteLine(new string(message, 0, length));

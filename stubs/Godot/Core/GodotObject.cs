@@ -130,6 +130,40 @@ namespace Godot
 
         public bool HasMethod(StringName method) => FindMethod(method, -1) != null;
 
+        /// <summary>A property or field of the object's script or class by name; nil when it has none.</summary>
+        public Variant Get(StringName property) => FindMember(property) switch
+        {
+            PropertyInfo p => Variant.From(p.GetValue(this)),
+            FieldInfo f => Variant.From(f.GetValue(this)),
+            _ => default,
+        };
+
+        public void Set(StringName property, Variant value)
+        {
+            switch (FindMember(property))
+            {
+                case PropertyInfo p:
+                    p.SetValue(this, value.ConvertTo(p.PropertyType));
+                    break;
+                case FieldInfo f:
+                    f.SetValue(this, value.ConvertTo(f.FieldType));
+                    break;
+            }
+        }
+
+        private MemberInfo FindMember(string name)
+        {
+            const BindingFlags flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+            for (Type type = GetType(); type != null; type = type.BaseType)
+            {
+                MemberInfo member = (MemberInfo)type.GetProperty(name, flags | BindingFlags.DeclaredOnly)
+                    ?? type.GetField(name, flags | BindingFlags.DeclaredOnly);
+                if (member != null)
+                    return member;
+            }
+            return null;
+        }
+
         private MethodInfo FindMethod(string name, int argCount)
         {
             const BindingFlags flags = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
