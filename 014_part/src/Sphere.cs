@@ -1,6 +1,6 @@
 using Godot;
 
-public class Sphere : MeshInstance
+public class Sphere : MeshInstance3D
 {
     public override void _Ready()
     {
@@ -9,7 +9,7 @@ public class Sphere : MeshInstance
         GD.Print("The Green sphere has blend_shapes with right name: " + (Mesh as ArrayMesh).GetBlendShapeName(0));
     }
 
-    public override void _Process(float delta)
+    public override void _Process(double delta)
     {
         // Runs every frame.
         _Set("blend_shapes/Morphed Sphere", 0.25);

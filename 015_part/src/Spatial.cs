@@ -3,7 +3,7 @@ using Godot;
 /// <summary>
 /// Base is fully qualified because this class's own name shadows Godot.Spatial.
 /// </summary>
-public class Spatial : Godot.Spatial
+public class Spatial : Godot.Node3D
 {
     public override void _Ready()
 	{
@@ -13,6 +13,8 @@ public class Spatial : Godot.Spatial
 
 	private class WebRTCBar : WebRTCPeerConnection
 	{
+		private int test;
+
 		public WebRTCBar()
 		{
 			test = 5;

@@ -1,23 +1,23 @@
 using Godot;
 using System;
 
-public class Raycaster : Camera
+public class Raycaster : Camera3D
 {
 	private bool doRayCast = false;
 	private Vector3 from;
 	private Vector3 to;
 
-	public override void _PhysicsProcess(float delta)
+	public override void _PhysicsProcess(double delta)
 	{
 		// The ray is cast here rather than in the input handler because the direct space state is
 		// only meant to be queried during the physics step.
 		if (doRayCast)
 		{
-			PhysicsDirectSpaceState spaceState = GetWorld().DirectSpaceState;
-			Godot.Collections.Dictionary result = spaceState.IntersectRay(from, to);
+			PhysicsDirectSpaceState3D spaceState = GetWorld3D().DirectSpaceState;
+			Godot.Collections.Dictionary result = spaceState.IntersectRay(PhysicsRayQueryParameters3D.Create(from, to));
 
-			if(result.Contains("rid")){
-				Debug.Log(result["rid"]);
+			if(result.ContainsKey("rid")){
+				Debug.Log(result["rid"].AsRid());
 			}
 
 			// Clearing the flag makes each click cast exactly one ray; a second click before the
@@ -34,7 +34,7 @@ public class Raycaster : Camera
 			{
 				switch (mouseButton.ButtonIndex)
 				{
-					case (int)ButtonList.Left:
+					case MouseButton.Left:
 						from = ProjectRayOrigin(mouseButton.Position);
 						// The ray reaches 1000 meters from the camera; bodies beyond that are
 						// never hit.

@@ -4,17 +4,17 @@ using System;
 public class ServerCube : Spatial
 {
 
-	public Godot.Collections.Array<SpatialMaterial> Materials;
+	public Godot.Collections.Array<StandardMaterial3D> Materials;
 	// references to our scenario and space
-	private RID Scenario;
-	private RID Space;
+	private Rid Scenario;
+	private Rid Space;
 
 	public override void _Ready()
 	{
-		Materials = new Godot.Collections.Array<SpatialMaterial>();
+		Materials = new Godot.Collections.Array<StandardMaterial3D>();
 		// this retrieves the RIDs for our scenario and space from the main viewport
-		Scenario = GetWorld().Scenario;
-		Space = GetWorld().Space;
+		Scenario = GetWorld3D().Scenario;
+		Space = GetWorld3D().Space;
 
 		// render a single cube
 		RenderCube(1, 1,new Vector3(2, 0, 0));
@@ -25,66 +25,66 @@ public class ServerCube : Spatial
 	{
 
 		// create the material and ask for rid
-		var material = new SpatialMaterial();
+		var material = new StandardMaterial3D();
 		material.AlbedoColor = new Color("#ec6161");
-		RID materialRid = material.GetRid();
+		Rid materialRid = material.GetRid();
 		// Holding the material in this array keeps it referenced, so its RID still points at a
 		// live resource while the mesh uses it.
 		Materials.Add(material);
 
 		// create an instance of our mesh
-		RID Instance = VisualServer.InstanceCreate();
-		VisualServer.InstanceSetScenario(Instance, Scenario);
+		Rid Instance = RenderingServer.InstanceCreate();
+		RenderingServer.InstanceSetScenario(Instance, Scenario);
 
 		// create the mesh, feed it with our vector and material
-		RID MeshRid = VisualServer.MeshCreate();
-		VisualServer.MeshAddSurfaceFromArrays(
+		Rid MeshRid = RenderingServer.MeshCreate();
+		RenderingServer.MeshAddSurfaceFromArrays(
 			MeshRid,
 			// https://docs.godotengine.org/en/3.1/classes/class_visualserver.html#enum-visualserver-primitivetype
 			// using PRIMITIVE_TRIANGLES give us fill shape, use LINE_STRIP for an outline
-			VisualServer.PrimitiveType.Triangles,
+			RenderingServer.PrimitiveType.Triangles,
 			GetCubeMeshArrays(width, height)
 		);
 		// Surface index 0 is the only surface, added just above.
-		VisualServer.MeshSurfaceSetMaterial(MeshRid, 0, materialRid);
+		RenderingServer.MeshSurfaceSetMaterial(MeshRid, 0, materialRid);
 
 		// we don't create instance with our mesh before we fill the arrays
-		VisualServer.InstanceSetBase(Instance, MeshRid);
+		RenderingServer.InstanceSetBase(Instance, MeshRid);
 
 		// this is the transform of the instance in the world
-		Transform transform = new Transform(Basis.Identity, position);
+		Transform3D transform = new Transform3D(Basis.Identity, position);
 		// The same transform is given to the physics body below, so the visible cube and its
 		// collider line up.
-		VisualServer.InstanceSetTransform(Instance, transform);
+		RenderingServer.InstanceSetTransform(Instance, transform);
 
 		// A new body is created on the physics server in rigid mode
-		RID body = PhysicsServer.BodyCreate(PhysicsServer.BodyMode.Rigid);
+		Rid body = PhysicsServer3D.BodyCreate();
 
 		// then switched to static, so the physics engine won't move it
 		// https://docs.godotengine.org/en/3.1/classes/class_physicsserver.html#enum-physicsserver-bodymode
-		PhysicsServer.BodySetMode(body, PhysicsServer.BodyMode.Static);
+		PhysicsServer3D.BodySetMode(body, PhysicsServer3D.BodyMode.Static);
 		GD.Print("-- BODY --");
 		Debug.Log(body);
 		GD.Print("----------");
 
 		// Collision shape is a box with the half extents of the cube
-		RID Shape = PhysicsServer.ShapeCreate(PhysicsServer.ShapeType.Box);
+		Rid Shape = PhysicsServer3D.BoxShapeCreate();
 		// Box data is half extents, so width 1 and height 1 give (0.5, 0.5, 0.5); depth reuses
 		// width.
-		PhysicsServer.ShapeSetData(Shape, new Vector3(width / 2, height / 2, width / 2));
+		PhysicsServer3D.ShapeSetData(Shape, new Vector3(width / 2, height / 2, width / 2));
 
 		// attach the collision shape to the body, lifted so its bottom sits at the body's origin
-		PhysicsServer.BodyAddShape(body, Shape, new Transform(Basis.Identity, new Vector3(0, height / 2, 0)));
+		PhysicsServer3D.BodyAddShape(body, Shape, new Transform3D(Basis.Identity, new Vector3(0, height / 2, 0)));
 		GD.Print("-- SHAPE --");
 		Debug.Log(Shape);
 		GD.Print("-----------");
 		
 		// put our physical body into the world we only have one space in the world so let's just use that one
 		// works just like the visual geometry
-		PhysicsServer.BodySetSpace(body, Space);
+		PhysicsServer3D.BodySetSpace(body, Space);
 
 		// place the body at the same transform as the visual instance
-		PhysicsServer.BodySetState(body, PhysicsServer.BodyState.Transform, transform);
+		PhysicsServer3D.BodySetState(body, PhysicsServer3D.BodyState.Transform, transform);
 	}
 
 	// builds the vertex and index arrays of a box standing on its origin
@@ -116,9 +116,9 @@ public class ServerCube : Spatial
 		var arrays = new Godot.Collections.Array();
 		// Resizing to ArrayType.Max leaves every unused slot null, which the server expects for
 		// absent arrays.
-		arrays.Resize((int)VisualServer.ArrayType.Max);
-		arrays[(int)VisualServer.ArrayType.Vertex] = vertices;
-		arrays[(int)VisualServer.ArrayType.Index] = indices;
+		arrays.Resize((int)RenderingServer.ArrayType.Max);
+		arrays[(int)RenderingServer.ArrayType.Vertex] = vertices;
+		arrays[(int)RenderingServer.ArrayType.Index] = indices;
 		return arrays;
 	}
 }

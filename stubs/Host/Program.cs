@@ -19,8 +19,8 @@ namespace GodotHost
         private const string Usage =
             "usage: Host <script|res://path|EngineClass> [child/path=Type ...] [--frames N] [--delta SECONDS]\n" +
             "            [--hold ACTION] [--key KEY@FRAME] [--click X,Y@FRAME] [--connect FROM:SIGNAL:TO:METHOD]\n" +
-            "            [--emit NODE:SIGNAL@FRAME] [--call METHOD] [--set NODE:PROPERTY=VALUE] [--path DIR]\n" +
-            "            [--table-size BYTES]";
+            "            [--emit NODE:SIGNAL@FRAME] [--call [NODE:][MEMBER.]METHOD[=ARG,...]] [--set NODE:PROPERTY=VALUE]\n" +
+            "            [--path DIR] [--table-size BYTES]";
 
         private static ManagedCallbacks _managed;
 
@@ -82,8 +82,8 @@ namespace GodotHost
             if (instance is not Node root)
             {
                 Console.WriteLine($"[host] object: {instance.GetType().Name}");
-                foreach (string method in calls)
-                    Console.WriteLine($"[host] {method}() = {instance.Call(method)}");
+                foreach (string call in calls)
+                    CallMethod(instance, call);
                 return 0;
             }
             foreach (var (path, type) in children)
@@ -101,6 +101,9 @@ namespace GodotHost
             }
             foreach (string assignment in sets)
                 Assign(root, assignment);
+            foreach (string call in calls.Where(c => c.Contains(':')))
+                CallMethod(root, call);
+            calls.RemoveAll(c => c.Contains(':'));
             foreach (string action in holds)
             {
                 InputMap.AddAction(action);
@@ -109,8 +112,8 @@ namespace GodotHost
 
             tree.Root.AddChild(root);
             Console.WriteLine($"[host] scene ready: {root.Name} ({root.GetType().Name})");
-            foreach (string method in calls)
-                Console.WriteLine($"[host] {method}() = {root.Call(method)}");
+            foreach (string call in calls)
+                CallMethod(root, call);
 
             for (int frame = 1; frame <= frames; frame++)
             {
@@ -125,6 +128,10 @@ namespace GodotHost
 
             Console.WriteLine("[host] scene at the end:");
             Show(tree.Root, 1);
+            foreach (string line in PhysicsServer3D.Describe())
+                Console.WriteLine($"[host] physics: {line}");
+            foreach (string line in RenderingServer.Describe())
+                Console.WriteLine($"[host] rendering: {line}");
             return tree.ExitCode;
         }
 
@@ -158,21 +165,44 @@ namespace GodotHost
             return ptr != IntPtr.Zero ? InteropUtils.UnmanagedGetManaged(ptr) : ClassDB.Instantiate(name).AsGodotObject();
         }
 
-        /// <summary>NODE:PROPERTY[.PROPERTY]=VALUE, where VALUE is new:Type, a number, true/false or text.</summary>
+        /// <summary>NODE:PROPERTY[.PROPERTY]=VALUE.</summary>
         private static void Assign(Node root, string assignment)
         {
             string[] target = assignment.Split(':', 2);
             string[] pair = target[1].Split('=', 2);
             string[] members = pair[0].Split('.');
-            GodotObject owner = root.GetNode(target[0]);
-            foreach (string member in members.SkipLast(1))
+            GodotObject owner = Member(root.GetNode(target[0]), members.SkipLast(1));
+            owner.Set(members[^1], Parse(pair[1]));
+        }
+
+        /// <summary>[NODE:][MEMBER.]METHOD[=ARG,...]: with a node, as the scene is set up; else after ready.</summary>
+        private static void CallMethod(GodotObject root, string call)
+        {
+            string[] target = call.Contains(':') ? call.Split(':', 2) : new[] { ".", call };
+            string[] pair = target[1].Split('=', 2);
+            string[] members = pair[0].Split('.');
+            GodotObject owner = Member(root is Node node ? node.GetNode(target[0]) : root, members.SkipLast(1));
+            Variant[] args = pair.Length > 1 ? pair[1].Split(',').Select(Parse).ToArray() : System.Array.Empty<Variant>();
+            Console.WriteLine($"[host] {pair[0]}({(pair.Length > 1 ? pair[1] : "")}) = {owner.Call(members[^1], args)}");
+        }
+
+        private static GodotObject Member(GodotObject owner, IEnumerable<string> members)
+        {
+            foreach (string member in members)
                 owner = owner.Get(member).AsGodotObject();
-            string text = pair[1];
-            Variant value = text.StartsWith("new:") ? Variant.From(Instantiate(text.Substring(4)))
+            return owner;
+        }
+
+        /// <summary>new:Type, a number, X;Y or X;Y;Z for a vector, true/false, or text.</summary>
+        private static Variant Parse(string text)
+        {
+            float[] parts = text.Split(';').Select(p => float.TryParse(p, NumberStyles.Float, CultureInfo.InvariantCulture, out float f) ? f : float.NaN).ToArray();
+            return text.StartsWith("new:") ? Variant.From(Instantiate(text.Substring(4)))
                 : long.TryParse(text, out long integer) ? integer
                 : double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out double real) ? real
+                : parts.Length == 2 && !parts.Any(float.IsNaN) ? new Vector2(parts[0], parts[1])
+                : parts.Length == 3 && !parts.Any(float.IsNaN) ? new Vector3(parts[0], parts[1], parts[2])
                 : bool.TryParse(text, out bool flag) ? flag : text;
-            owner.Set(members[^1], value);
         }
 
         private static void Deliver(Node root, string kind, string value)
@@ -182,6 +212,16 @@ namespace GodotHost
                 case "--key":
                     Console.WriteLine($"[host] key {value}");
                     Input.ParseInputEvent(new InputEventKey { Pressed = true, Keycode = Enum.Parse<Key>(value, true) });
+                    break;
+                case "--click":
+                    string[] xy = value.Split(',');
+                    Console.WriteLine($"[host] left click at {value}");
+                    Input.ParseInputEvent(new InputEventMouseButton
+                    {
+                        Pressed = true,
+                        ButtonIndex = MouseButton.Left,
+                        Position = new Vector2(float.Parse(xy[0], CultureInfo.InvariantCulture), float.Parse(xy[1], CultureInfo.InvariantCulture)),
+                    });
                     break;
                 case "--emit":
                     string[] part = value.Split(':');
@@ -199,6 +239,9 @@ namespace GodotHost
                 Label n => $" text=\"{n.Text}\"",
                 Godot.Button n => $" text=\"{n.Text}\"",
                 TextureButton n => $" texture_normal={Describe(n.TextureNormal)}",
+                MeshInstance3D n => $" position={n.Position} mesh={Describe(n.Mesh)}" + string.Concat(Enumerable.Range(0, (n.Mesh as ArrayMesh)?.GetBlendShapeCount() ?? 0)
+                    .Select(i => $" blend_shapes/{((ArrayMesh)n.Mesh).GetBlendShapeName(i)}={n.GetBlendShapeValue(i).ToString(CultureInfo.InvariantCulture)}")),
+                Node3D n => $" position={n.Position}",
                 _ => "",
             };
             // The script's own fields, as a debugger shows them.

@@ -128,6 +128,9 @@ namespace Godot
             return Variant.From(info.Invoke(this, values));
         }
 
+        /// <summary>The class's own handling of a property set; false when it has none.</summary>
+        public virtual bool _Set(StringName property, Variant value) => false;
+
         public bool HasMethod(StringName method) => FindMethod(method, -1) != null;
 
         /// <summary>A property or field of the object's script or class by name; nil when it has none.</summary>

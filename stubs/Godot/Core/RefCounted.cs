@@ -21,5 +21,10 @@ namespace Godot
         internal Resource(bool memoryOwn) : base(memoryOwn)
         {
         }
+
+        /// <summary>The resource's server-side RID, for the resources that have one.</summary>
+        public Rid GetRid() => ServerRid;
+
+        internal virtual Rid ServerRid => default;
     }
 }

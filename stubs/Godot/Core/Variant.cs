@@ -57,7 +57,7 @@ namespace Godot
             if (type == typeof(string) || type == typeof(StringName) || type == typeof(NodePath))
             {
                 string text = _obj.ToString();
-                return type == typeof(string) ? text : type == typeof(StringName) ? new StringName(text) : new NodePath(text);
+                return type == typeof(string) ? text : type == typeof(StringName) ? (object)new StringName(text) : new NodePath(text);
             }
             if (type.IsEnum)
                 return Enum.ToObject(type, Convert.ToInt64(_obj, CultureInfo.InvariantCulture));
@@ -76,6 +76,8 @@ namespace Godot
         public readonly GodotObject AsGodotObject() => As<GodotObject>();
         public readonly Vector2 AsVector2() => As<Vector2>();
         public readonly Vector3 AsVector3() => As<Vector3>();
+        public readonly Rid AsRid() => As<Rid>();
+        public readonly Transform3D AsTransform3D() => As<Transform3D>();
 
         public readonly override string ToString() => _obj switch
         {
@@ -100,6 +102,13 @@ namespace Godot
         public static implicit operator Variant(GodotObject from) => From(from);
         public static implicit operator Variant(Vector2 from) => From(from);
         public static implicit operator Variant(Vector3 from) => From(from);
+        public static implicit operator Variant(Vector3[] from) => From(from);
+        public static implicit operator Variant(int[] from) => From(from);
+        public static implicit operator Variant(Rid from) => From(from);
+        public static implicit operator Variant(Transform3D from) => From(from);
+        public static implicit operator Variant(Color from) => From(from);
+        public static implicit operator Variant(Collections.Array from) => From(from);
+        public static implicit operator Variant(Collections.Dictionary from) => From(from);
 
         public static explicit operator bool(Variant from) => from.AsBool();
         public static explicit operator int(Variant from) => from.AsInt32();

@@ -38,6 +38,31 @@ namespace Godot
         public Key Keycode { get; set; }
     }
 
+    public enum MouseButton : long
+    {
+        None = 0,
+        Left = 1,
+        Right = 2,
+        Middle = 3,
+    }
+
+    public partial class InputEventMouseButton : InputEvent
+    {
+        public InputEventMouseButton()
+        {
+        }
+
+        internal InputEventMouseButton(bool memoryOwn) : base(memoryOwn)
+        {
+        }
+
+        public bool Pressed { get; set; }
+
+        public MouseButton ButtonIndex { get; set; }
+
+        public Vector2 Position { get; set; }
+    }
+
     public static class InputMap
     {
         internal static readonly HashSet<string> Actions = new();
