@@ -19,6 +19,7 @@ public partial class DorleTecGateway : RefCounted
     /// constructor lookup below depend on it.
     /// </summary>
     private static readonly StringName NativeName = (StringName)"DorleTecGateway";
+    private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private static readonly nint MethodBind0 = GodotObject.ClassDB_get_method_with_compatibility(NativeName, MethodName.SendChatRequest, 988973551ul);
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]

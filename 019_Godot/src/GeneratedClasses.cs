@@ -10,6 +10,7 @@ namespace Godot
         /// </summary>
         private static readonly System.Type CachedType = typeof(Godot.SummerNetworkMotionInterpolator);
         private static readonly StringName NativeName = "SummerNetworkMotionInterpolator";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static readonly nint MethodBind0;
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -199,6 +200,7 @@ namespace Godot
     {
         private static readonly System.Type CachedType = typeof(Godot.SummerNetworkOccurrenceBuffer);
         private static readonly StringName NativeName = "SummerNetworkOccurrenceBuffer";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static readonly nint MethodBind0;
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -27,7 +27,7 @@ namespace Godot
         /// construction unable to succeed.
         /// </summary>
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Performance", "CA1823:Avoid unused private fields", Justification = "Used for caching.")]
-        private static readonly unsafe delegate* unmanaged<IntPtr> NativeCtor = GodotObject.ClassDB_get_constructor(NativeName);
+        private static readonly unsafe delegate* unmanaged<godot_bool, IntPtr> NativeCtor = GodotObject.ClassDB_get_constructor(NativeName);
 #pragma warning restore CA1823
 
         /// <summary>

@@ -29,7 +29,7 @@ namespace Godot
         /// construction unable to succeed.
         /// </summary>
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Performance", "CA1823:Avoid unused private fields", Justification = "Used for caching.")]
-        private static readonly unsafe delegate* unmanaged<IntPtr> NativeCtor = GodotObject.ClassDB_get_constructor(NativeName);
+        private static readonly unsafe delegate* unmanaged<godot_bool, IntPtr> NativeCtor = GodotObject.ClassDB_get_constructor(NativeName);
 
         /// <summary>
         /// Each bind is looked up by name plus a signature hash; the hash must match the native
@@ -380,26 +380,26 @@ namespace Godot
         {
             // Uses the float-argument call shape; the bind index must stay paired with the setter
             // it was looked up for.
-            NativeInterop.NativeCalls.godot_icall_1_91(MethodBind0, GodotObject.GetPtr(this), snowLine);
+            NativeCalls.godot_icall_1_91(MethodBind0, GodotObject.GetPtr(this), snowLine);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public float GetSnowLine()
         {
             // Returns whatever the native getter holds, with no managed-side default.
-            return NativeInterop.NativeCalls.godot_icall_0_92(MethodBind1, GodotObject.GetPtr(this));
+            return NativeCalls.godot_icall_0_92(MethodBind1, GodotObject.GetPtr(this));
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public void SetSnowBand(float snowBand)
         {
-            NativeInterop.NativeCalls.godot_icall_1_91(MethodBind2, GodotObject.GetPtr(this), snowBand);
+            NativeCalls.godot_icall_1_91(MethodBind2, GodotObject.GetPtr(this), snowBand);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public float GetSnowBand()
         {
-            return NativeInterop.NativeCalls.godot_icall_0_92(MethodBind3, GodotObject.GetPtr(this));
+            return NativeCalls.godot_icall_0_92(MethodBind3, GodotObject.GetPtr(this));
         }
 
         /// <summary>
@@ -412,13 +412,13 @@ namespace Godot
             // MethodBind4 must stay paired with SetLowColor; swapping indices between colour
             // setters would write the wrong property without any error, since they share one
             // signature.
-            NativeInterop.NativeCalls.godot_icall_1_240(MethodBind4, GodotObject.GetPtr(this), &color);
+            NativeCalls.godot_icall_1_240(MethodBind4, GodotObject.GetPtr(this), &color);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public Color GetLowColor()
         {
-            return NativeInterop.NativeCalls.godot_icall_0_241(MethodBind5, GodotObject.GetPtr(this));
+            return NativeCalls.godot_icall_0_241(MethodBind5, GodotObject.GetPtr(this));
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -426,25 +426,25 @@ namespace Godot
         {
             // MethodBind6 belongs to SetHighColor; all colour setters share one signature, so a
             // mismatched index fails silently.
-            NativeInterop.NativeCalls.godot_icall_1_240(MethodBind6, GodotObject.GetPtr(this), &color);
+            NativeCalls.godot_icall_1_240(MethodBind6, GodotObject.GetPtr(this), &color);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public Color GetHighColor()
         {
-            return NativeInterop.NativeCalls.godot_icall_0_241(MethodBind7, GodotObject.GetPtr(this));
+            return NativeCalls.godot_icall_0_241(MethodBind7, GodotObject.GetPtr(this));
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void SetRockColor(Color color)
         {
-            NativeInterop.NativeCalls.godot_icall_1_240(MethodBind8, GodotObject.GetPtr(this), &color);
+            NativeCalls.godot_icall_1_240(MethodBind8, GodotObject.GetPtr(this), &color);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public Color GetRockColor()
         {
-            return NativeInterop.NativeCalls.godot_icall_0_241(MethodBind9, GodotObject.GetPtr(this));
+            return NativeCalls.godot_icall_0_241(MethodBind9, GodotObject.GetPtr(this));
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -452,25 +452,25 @@ namespace Godot
         {
             // MethodBind10 belongs to SetSnowColor; a wrong index here would silently set a
             // different colour.
-            NativeInterop.NativeCalls.godot_icall_1_240(MethodBind10, GodotObject.GetPtr(this), &color);
+            NativeCalls.godot_icall_1_240(MethodBind10, GodotObject.GetPtr(this), &color);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public Color GetSnowColor()
         {
-            return NativeInterop.NativeCalls.godot_icall_0_241(MethodBind11, GodotObject.GetPtr(this));
+            return NativeCalls.godot_icall_0_241(MethodBind11, GodotObject.GetPtr(this));
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void SetShallowWater(Color color)
         {
-            NativeInterop.NativeCalls.godot_icall_1_240(MethodBind12, GodotObject.GetPtr(this), &color);
+            NativeCalls.godot_icall_1_240(MethodBind12, GodotObject.GetPtr(this), &color);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public Color GetShallowWater()
         {
-            return NativeInterop.NativeCalls.godot_icall_0_241(MethodBind13, GodotObject.GetPtr(this));
+            return NativeCalls.godot_icall_0_241(MethodBind13, GodotObject.GetPtr(this));
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -478,13 +478,13 @@ namespace Godot
         {
             // MethodBind14 belongs to SetDeepWater; the shared signature means a mismatch raises
             // no error.
-            NativeInterop.NativeCalls.godot_icall_1_240(MethodBind14, GodotObject.GetPtr(this), &color);
+            NativeCalls.godot_icall_1_240(MethodBind14, GodotObject.GetPtr(this), &color);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public Color GetDeepWater()
         {
-            return NativeInterop.NativeCalls.godot_icall_0_241(MethodBind15, GodotObject.GetPtr(this));
+            return NativeCalls.godot_icall_0_241(MethodBind15, GodotObject.GetPtr(this));
         }
 
         /// <inheritdoc cref="GodotObject.InvokeGodotClassMethod(in godot_string_name,NativeVariantPtrArgs,out godot_variant)"/>

@@ -25,7 +25,7 @@ namespace Godot
 
 #pragma warning disable CA1823 // Avoid unused private fields
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Performance", "CA1823:Avoid unused private fields", Justification = "Used for caching.")]
-        private static readonly unsafe delegate* unmanaged<IntPtr> NativeCtor = GodotObject.ClassDB_get_constructor(NativeName);
+        private static readonly unsafe delegate* unmanaged<godot_bool, IntPtr> NativeCtor = GodotObject.ClassDB_get_constructor(NativeName);
 
         /// <summary>
         /// Each bind is looked up by name plus a signature hash that must match the native method;
@@ -282,20 +282,20 @@ namespace Godot
         {
             // A null path becomes a default native path instead of throwing, so assigning null
             // clears the path.
-            NativeInterop.NativeCalls.godot_icall_1_149(MethodBind0, GodotObject.GetPtr(this), (godot_node_path)(value?.NativeValue ?? default));
+            NativeCalls.godot_icall_1_149(MethodBind0, GodotObject.GetPtr(this), (godot_node_path)(value?.NativeValue ?? default));
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public NodePath GetSelectionPath()
         {
-            return NativeInterop.NativeCalls.godot_icall_0_150(MethodBind1, GodotObject.GetPtr(this));
+            return NativeCalls.godot_icall_0_150(MethodBind1, GodotObject.GetPtr(this));
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public void SetAppearanceSet(SummerAppearanceSet value)
         {
             // A null set becomes a null pointer rather than an exception.
-            NativeInterop.NativeCalls.godot_icall_1_56(MethodBind2, GodotObject.GetPtr(this), GodotObject.GetPtr(value));
+            NativeCalls.godot_icall_1_56(MethodBind2, GodotObject.GetPtr(this), GodotObject.GetPtr(value));
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -303,58 +303,58 @@ namespace Godot
         {
             // The cast assumes the native side returns a SummerAppearanceSet or null; another type
             // would throw an InvalidCastException here.
-            return (SummerAppearanceSet)NativeInterop.NativeCalls.godot_icall_0_87(MethodBind3, GodotObject.GetPtr(this));
+            return (SummerAppearanceSet)NativeCalls.godot_icall_0_87(MethodBind3, GodotObject.GetPtr(this));
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public void SetMeshTargetPath(NodePath value)
         {
             // A null path becomes a default native path, the same as for the selection path.
-            NativeInterop.NativeCalls.godot_icall_1_149(MethodBind4, GodotObject.GetPtr(this), (godot_node_path)(value?.NativeValue ?? default));
+            NativeCalls.godot_icall_1_149(MethodBind4, GodotObject.GetPtr(this), (godot_node_path)(value?.NativeValue ?? default));
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public NodePath GetMeshTargetPath()
         {
-            return NativeInterop.NativeCalls.godot_icall_0_150(MethodBind5, GodotObject.GetPtr(this));
+            return NativeCalls.godot_icall_0_150(MethodBind5, GodotObject.GetPtr(this));
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public void SetSurfaceIndex(int value)
         {
-            NativeInterop.NativeCalls.godot_icall_1_38(MethodBind6, GodotObject.GetPtr(this), value);
+            NativeCalls.godot_icall_1_38(MethodBind6, GodotObject.GetPtr(this), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public int GetSurfaceIndex()
         {
-            return NativeInterop.NativeCalls.godot_icall_0_39(MethodBind7, GodotObject.GetPtr(this));
+            return NativeCalls.godot_icall_0_39(MethodBind7, GodotObject.GetPtr(this));
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public void SetAttachmentParentPath(NodePath value)
         {
             // A null path becomes a default native path, the same as for the other path setters.
-            NativeInterop.NativeCalls.godot_icall_1_149(MethodBind8, GodotObject.GetPtr(this), (godot_node_path)(value?.NativeValue ?? default));
+            NativeCalls.godot_icall_1_149(MethodBind8, GodotObject.GetPtr(this), (godot_node_path)(value?.NativeValue ?? default));
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public NodePath GetAttachmentParentPath()
         {
-            return NativeInterop.NativeCalls.godot_icall_0_150(MethodBind9, GodotObject.GetPtr(this));
+            return NativeCalls.godot_icall_0_150(MethodBind9, GodotObject.GetPtr(this));
         }
 
         public void SetPreview(StringName definitionId)
         {
             // A null id is sent as a default StringName rather than throwing.
-            NativeInterop.NativeCalls.godot_icall_1_88(MethodBind10, GodotObject.GetPtr(this), (godot_string_name)(definitionId?.NativeValue ?? default));
+            NativeCalls.godot_icall_1_88(MethodBind10, GodotObject.GetPtr(this), (godot_string_name)(definitionId?.NativeValue ?? default));
         }
 
         public void ClearPreview()
         {
             // Takes no arguments and returns nothing; it uses the no-argument, no-result call
             // shape.
-            NativeInterop.NativeCalls.godot_icall_0_3(MethodBind11, GodotObject.GetPtr(this));
+            NativeCalls.godot_icall_0_3(MethodBind11, GodotObject.GetPtr(this));
         }
 
         /// <inheritdoc cref="GodotObject.InvokeGodotClassMethod(in godot_string_name,NativeVariantPtrArgs,out godot_variant)"/>

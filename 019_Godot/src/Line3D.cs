@@ -15,6 +15,7 @@ namespace Godot
 		/// The <c>ClassDB</c> name matching this class.
 		/// </summary>
 		private static readonly StringName NativeName = "Line3D";
+		private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
 		static unsafe Line3D()
 		{

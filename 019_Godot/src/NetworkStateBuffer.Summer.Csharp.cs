@@ -212,6 +212,7 @@ public partial class SummerNetworkStateBuffer : RefCounted
     /// </summary>
     private static readonly System.Type CachedType = typeof(SummerNetworkStateBuffer);
     private static readonly StringName NativeName = (StringName)"SummerNetworkStateBuffer";
+    private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
     /// <summary>
     /// Each bind is resolved once per process. The numeric argument must stay paired with its

@@ -16,6 +16,7 @@ namespace Godot
         /// Cached StringName for the <c>OpenXRSpatialCapabilityConfigurationQrCode</c> class.
         /// </summary>
         private static readonly StringName NativeName = "OpenXRSpatialCapabilityConfigurationQrCode";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
         /// <summary>
         /// Resolved once for the whole type when it initializes, not per call. The lookup uses the

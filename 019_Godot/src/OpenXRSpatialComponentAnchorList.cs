@@ -16,6 +16,7 @@ namespace Godot
         /// Cached StringName for the <c>OpenXRSpatialComponentAnchorList</c> class.
         /// </summary>
         private static readonly StringName NativeName = "OpenXRSpatialComponentAnchorList";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
         /// <summary>
         /// Bound once per type by native class name and method name. Every instance shares this

@@ -16,6 +16,7 @@ namespace Godot
         /// Cached StringName for the <c>OpenXRSpatialComponentBounded2DList</c> class.
         /// </summary>
         private static readonly StringName NativeName = "OpenXRSpatialComponentBounded2DList";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
         /// <summary>
         /// Both method pointers are resolved once, in declaration order, when the type initializes.

@@ -16,6 +16,7 @@ namespace Godot
         /// Cached StringName for the <c>OpenXRSpatialComponentBounded3DList</c> class.
         /// </summary>
         private static readonly StringName NativeName = "OpenXRSpatialComponentBounded3DList";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
         /// <summary>
         /// Resolved once per type from the native class name and method name. The string must match

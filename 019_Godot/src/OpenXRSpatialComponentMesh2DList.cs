@@ -16,6 +16,7 @@ namespace Godot
         /// Cached StringName for the <c>OpenXRSpatialComponentMesh2DList</c> class.
         /// </summary>
         private static readonly StringName NativeName = "OpenXRSpatialComponentMesh2DList";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
         /// <summary>
         /// Three pointers are resolved once, in declaration order, at type initialization. Each

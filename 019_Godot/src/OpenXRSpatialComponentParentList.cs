@@ -16,6 +16,7 @@ namespace Godot
         /// Cached StringName for the <c>OpenXRSpatialComponentParentList</c> class.
         /// </summary>
         private static readonly StringName NativeName = "OpenXRSpatialComponentParentList";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
         /// <summary>
         /// Bound once per type by native class name and method name. The name string must match the

@@ -23,6 +23,7 @@ namespace Godot
         /// and every method-bind lookup are keyed on it.
         /// </summary>
         private static readonly StringName NativeName = "PhysicsCastMotionResult3D";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
         /// <summary>
         /// Resolved once when the type is first touched; the number is the method's hash, and a

@@ -15,6 +15,7 @@ namespace Godot
         private static readonly global::System.Type CachedType = typeof(PhysicsCollideShapeResult2D);
 
         private static readonly StringName NativeName = "PhysicsCollideShapeResult2D";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
         /// <summary>
         /// The getter and GetCollisionCount share this hash because both take no arguments and

@@ -118,6 +118,7 @@ namespace Godot
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static readonly global::System.IntPtr MethodBind5;
         private static readonly StringName NativeName;
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
         /// <summary>
         /// The runtime runs this before any instance is built or any getter is called, so the binds

@@ -24,6 +24,7 @@ namespace Godot
         /// below are keyed on it.
         /// </summary>
         private static readonly StringName NativeName = (StringName)"PhysicsGetRestInfoResult3D";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
         /// <summary>
         /// Resolves the native constructor once per type; instances created before this runs would

@@ -17,6 +17,7 @@ namespace Godot
 		/// native constructor and every method binding by it.
 		/// </summary>
 		private static readonly StringName NativeName = "PhysicsIntersectShapeResult2D";
+		private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private static readonly nint MethodBind0;

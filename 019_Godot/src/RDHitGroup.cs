@@ -16,6 +16,7 @@ namespace Godot
         /// in the static constructor are found by it.
         /// </summary>
         private static readonly StringName NativeName = "RDHitGroup";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor = ClassDB_get_constructor(NativeName);
 
         /// <summary>
         /// Index order matters: even binds are setters and odd binds are getters, paired closest

@@ -12,6 +12,7 @@ public partial class StreamedTexture2D : Texture2D
     /// stay the exact registered class name.
     /// </summary>
     private static readonly StringName NativeName = "StreamedTexture2D";
+    private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor = ClassDB_get_constructor(NativeName);
     private static readonly System.Type CachedType = typeof(StreamedTexture2D);
 
     /// <summary>

@@ -36,6 +36,7 @@ namespace Godot
         private static readonly Type CachedType = typeof(SummerAppearanceSet);
 
         private static readonly StringName NativeName = (StringName)"SummerAppearanceSet";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static readonly IntPtr MethodBind0 = GodotObject.ClassDB_get_method_with_compatibility(NativeName, MethodName.SetVariants, 381264803);

@@ -70,6 +70,7 @@ namespace Godot
         private static readonly Type CachedType = typeof(SummerArtifactTemplateManifest);
 
         private static readonly StringName NativeName = (StringName)"SummerArtifactTemplateManifest";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static readonly IntPtr MethodBind0 = GodotObject.ClassDB_get_method_with_compatibility(NativeName, MethodName.GetProfile, 201670096);

@@ -19,6 +19,7 @@ namespace Godot
         /// static constructor find nothing.
         /// </summary>
         private static readonly StringName NativeName = "SummerClimatePainter";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
         /// <summary>
         /// Creates a new native painter and binds this wrapper to it. Because the class is
@@ -30,7 +31,7 @@ namespace Godot
             // Runs the native constructor found in the static constructor, then ties this managed
             // instance to the new native object. CachedType lets the engine tell a plain wrapper
             // from a script subclass.
-            unsafe { _ConstructAndInitialize(NativeCtor, NativeName, CachedType, refCounted: true); }
+            unsafe { ConstructAndInitialize(NativeCtor, NativeName, CachedType, refCounted: true); }
         }
 
         /// <summary>

@@ -18,6 +18,7 @@ namespace Godot
         /// fail.
         /// </summary>
         private static readonly StringName NativeName = "SummerCompositionAnalysis";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
         /// <summary>
         /// Creates a new native analysis object. Normally analyses come from the engine, and a
@@ -27,7 +28,7 @@ namespace Godot
         {
             // Constructs the native object and binds it to this wrapper as a reference-counted
             // instance.
-            unsafe { _ConstructAndInitialize(NativeCtor, NativeName, CachedType, refCounted: true); }
+            unsafe { ConstructAndInitialize(NativeCtor, NativeName, CachedType, refCounted: true); }
         }
 
         /// <summary>

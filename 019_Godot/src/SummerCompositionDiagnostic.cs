@@ -17,6 +17,7 @@ namespace Godot
         /// Must match the native class name used to resolve the constructor and binds.
         /// </summary>
         private static readonly StringName NativeName = "SummerCompositionDiagnostic";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor = ClassDB_get_constructor(NativeName);
 
         /// <summary>
         /// Creates an empty native diagnostic. Diagnostics are normally read from an analysis.
@@ -24,7 +25,7 @@ namespace Godot
         public unsafe SummerCompositionDiagnostic() : this(true)
         {
             // Constructs the native object and binds it as a reference-counted instance.
-            unsafe { _ConstructAndInitialize(NativeCtor, NativeName, CachedType, refCounted: true); }
+            unsafe { ConstructAndInitialize(NativeCtor, NativeName, CachedType, refCounted: true); }
         }
 
         /// <summary>

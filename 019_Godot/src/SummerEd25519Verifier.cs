@@ -13,6 +13,7 @@ namespace Godot
 		/// Cached name for the 'SummerEd25519Verifier' class.
 		/// </summary>
 		private static readonly StringName NativeName = (StringName)"SummerEd25519Verifier";
+		private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private static readonly nint MethodBind0 = GodotObject.ClassDB_get_method_with_compatibility(NativeName, MethodName.Verify, 2740057595ul);

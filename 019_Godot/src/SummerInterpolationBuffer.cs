@@ -14,6 +14,7 @@ namespace Godot
         private static readonly System.Type CachedType = typeof(SummerInterpolationBuffer);
 
         private static readonly StringName NativeName = (StringName)"SummerInterpolationBuffer";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static readonly global::System.IntPtr MethodBind0 = GodotObject.ClassDB_get_method_with_compatibility(NativeName, SummerInterpolationBuffer.MethodName.SetTargetPath, 1348162250);

@@ -245,7 +245,7 @@ namespace Godot
         /// Native constructor pointer used by the public constructor; it is resolved once, at type
         /// initialization.
         /// </summary>
-        internal static readonly unsafe delegate* unmanaged<global::System.IntPtr> NativeCtor = GodotObject.ClassDB_get_constructor(NativeName);
+        internal static readonly unsafe delegate* unmanaged<godot_bool, global::System.IntPtr> NativeCtor = GodotObject.ClassDB_get_constructor(NativeName);
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static readonly global::System.IntPtr MethodBind0 = Godot.GodotObject.ClassDB_get_method_with_compatibility(NativeName, MethodName.SetAlbedoTexture, 4051416890);
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]

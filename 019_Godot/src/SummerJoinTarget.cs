@@ -381,37 +381,37 @@ namespace Godot
 		{
 			// The request goes through GetPtr, so passing null is allowed, as the default argument
 			// implies.
-			return (global::Godot.SummerJoinTarget)global::Godot.NativeInterop.NativeCalls.godot_icall_2_1377(global::Godot.SummerJoinTarget.MethodBind0, (global::Godot.NativeInterop.godot_string_name)(queue == null ? default(global::Godot.NativeInterop.godot_string_name.movable) : queue.NativeValue), global::Godot.SummerJoinTarget.GetPtr(request));
+			return (global::Godot.SummerJoinTarget)global::Godot.NativeCalls.godot_icall_2_1377(global::Godot.SummerJoinTarget.MethodBind0, (global::Godot.NativeInterop.godot_string_name)(queue == null ? default(global::Godot.NativeInterop.godot_string_name.movable) : queue.NativeValue), global::Godot.SummerJoinTarget.GetPtr(request));
 		}
 
 		public static global::Godot.SummerJoinTarget PartyQueue(global::Godot.StringName queue, global::Godot.SummerMatchmakingRequest request = null)
 		{
-			return (global::Godot.SummerJoinTarget)global::Godot.NativeInterop.NativeCalls.godot_icall_2_1377(global::Godot.SummerJoinTarget.MethodBind1, (global::Godot.NativeInterop.godot_string_name)(queue == null ? default(global::Godot.NativeInterop.godot_string_name.movable) : queue.NativeValue), global::Godot.SummerJoinTarget.GetPtr(request));
+			return (global::Godot.SummerJoinTarget)global::Godot.NativeCalls.godot_icall_2_1377(global::Godot.SummerJoinTarget.MethodBind1, (global::Godot.NativeInterop.godot_string_name)(queue == null ? default(global::Godot.NativeInterop.godot_string_name.movable) : queue.NativeValue), global::Godot.SummerJoinTarget.GetPtr(request));
 		}
 
 		public static global::Godot.SummerJoinTarget World(string worldId)
 		{
-			return (global::Godot.SummerJoinTarget)global::Godot.NativeInterop.NativeCalls.godot_icall_1_229(global::Godot.SummerJoinTarget.MethodBind2, worldId);
+			return (global::Godot.SummerJoinTarget)global::Godot.NativeCalls.godot_icall_1_229(global::Godot.SummerJoinTarget.MethodBind2, worldId);
 		}
 
 		public static global::Godot.SummerJoinTarget Invite(string code)
 		{
-			return (global::Godot.SummerJoinTarget)global::Godot.NativeInterop.NativeCalls.godot_icall_1_229(global::Godot.SummerJoinTarget.MethodBind3, code);
+			return (global::Godot.SummerJoinTarget)global::Godot.NativeCalls.godot_icall_1_229(global::Godot.SummerJoinTarget.MethodBind3, code);
 		}
 
 		public static global::Godot.SummerJoinTarget Follow(string target)
 		{
-			return (global::Godot.SummerJoinTarget)global::Godot.NativeInterop.NativeCalls.godot_icall_1_229(global::Godot.SummerJoinTarget.MethodBind4, target);
+			return (global::Godot.SummerJoinTarget)global::Godot.NativeCalls.godot_icall_1_229(global::Godot.SummerJoinTarget.MethodBind4, target);
 		}
 
 		public static global::Godot.SummerJoinTarget Portal(string destination)
 		{
-			return (global::Godot.SummerJoinTarget)global::Godot.NativeInterop.NativeCalls.godot_icall_1_229(global::Godot.SummerJoinTarget.MethodBind5, destination);
+			return (global::Godot.SummerJoinTarget)global::Godot.NativeCalls.godot_icall_1_229(global::Godot.SummerJoinTarget.MethodBind5, destination);
 		}
 
 		public static global::Godot.SummerJoinTarget Resume(string handle)
 		{
-			return (global::Godot.SummerJoinTarget)global::Godot.NativeInterop.NativeCalls.godot_icall_1_229(global::Godot.SummerJoinTarget.MethodBind6, handle);
+			return (global::Godot.SummerJoinTarget)global::Godot.NativeCalls.godot_icall_1_229(global::Godot.SummerJoinTarget.MethodBind6, handle);
 		}
 
 		/// <summary>
@@ -420,7 +420,7 @@ namespace Godot
 		/// </summary>
 		public static global::Godot.SummerJoinTarget Local(string address = "127.0.0.1", int port = 0, string displayName = "")
 		{
-			return (global::Godot.SummerJoinTarget)global::Godot.NativeInterop.NativeCalls.godot_icall_3_570(global::Godot.SummerJoinTarget.MethodBind7, address, port, displayName);
+			return (global::Godot.SummerJoinTarget)global::Godot.NativeCalls.godot_icall_3_570(global::Godot.SummerJoinTarget.MethodBind7, address, port, displayName);
 		}
 
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -428,13 +428,13 @@ namespace Godot
 		{
 			// The native long is cast without a range check, so a value outside the enum still
 			// produces a KindEnum holding that number.
-			return (global::Godot.SummerJoinTarget.KindEnum)global::Godot.NativeInterop.NativeCalls.godot_icall_0_39(global::Godot.SummerJoinTarget.MethodBind8, global::Godot.SummerJoinTarget.GetPtr(this));
+			return (global::Godot.SummerJoinTarget.KindEnum)global::Godot.NativeCalls.godot_icall_0_39(global::Godot.SummerJoinTarget.MethodBind8, global::Godot.SummerJoinTarget.GetPtr(this));
 		}
 
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public global::Godot.StringName GetKindName()
 		{
-			return global::Godot.NativeInterop.NativeCalls.godot_icall_0_89(global::Godot.SummerJoinTarget.MethodBind9, global::Godot.SummerJoinTarget.GetPtr(this));
+			return global::Godot.NativeCalls.godot_icall_0_89(global::Godot.SummerJoinTarget.MethodBind9, global::Godot.SummerJoinTarget.GetPtr(this));
 		}
 
 		/// <summary>
@@ -443,61 +443,61 @@ namespace Godot
 		/// </summary>
 		public global::Godot.StringName GetQueue()
 		{
-			return global::Godot.NativeInterop.NativeCalls.godot_icall_0_89(global::Godot.SummerJoinTarget.MethodBind10, global::Godot.SummerJoinTarget.GetPtr(this));
+			return global::Godot.NativeCalls.godot_icall_0_89(global::Godot.SummerJoinTarget.MethodBind10, global::Godot.SummerJoinTarget.GetPtr(this));
 		}
 
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public global::Godot.SummerMatchmakingRequest GetRequest()
 		{
-			return (global::Godot.SummerMatchmakingRequest)global::Godot.NativeInterop.NativeCalls.godot_icall_0_87(global::Godot.SummerJoinTarget.MethodBind11, global::Godot.SummerJoinTarget.GetPtr(this));
+			return (global::Godot.SummerMatchmakingRequest)global::Godot.NativeCalls.godot_icall_0_87(global::Godot.SummerJoinTarget.MethodBind11, global::Godot.SummerJoinTarget.GetPtr(this));
 		}
 
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public string GetWorldId()
 		{
-			return global::Godot.NativeInterop.NativeCalls.godot_icall_0_58(global::Godot.SummerJoinTarget.MethodBind12, global::Godot.SummerJoinTarget.GetPtr(this));
+			return global::Godot.NativeCalls.godot_icall_0_58(global::Godot.SummerJoinTarget.MethodBind12, global::Godot.SummerJoinTarget.GetPtr(this));
 		}
 
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public string GetInviteCode()
 		{
-			return global::Godot.NativeInterop.NativeCalls.godot_icall_0_58(global::Godot.SummerJoinTarget.MethodBind13, global::Godot.SummerJoinTarget.GetPtr(this));
+			return global::Godot.NativeCalls.godot_icall_0_58(global::Godot.SummerJoinTarget.MethodBind13, global::Godot.SummerJoinTarget.GetPtr(this));
 		}
 
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public string GetFollowTarget()
 		{
-			return global::Godot.NativeInterop.NativeCalls.godot_icall_0_58(global::Godot.SummerJoinTarget.MethodBind14, global::Godot.SummerJoinTarget.GetPtr(this));
+			return global::Godot.NativeCalls.godot_icall_0_58(global::Godot.SummerJoinTarget.MethodBind14, global::Godot.SummerJoinTarget.GetPtr(this));
 		}
 
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public string GetPortalDestination()
 		{
-			return global::Godot.NativeInterop.NativeCalls.godot_icall_0_58(global::Godot.SummerJoinTarget.MethodBind15, global::Godot.SummerJoinTarget.GetPtr(this));
+			return global::Godot.NativeCalls.godot_icall_0_58(global::Godot.SummerJoinTarget.MethodBind15, global::Godot.SummerJoinTarget.GetPtr(this));
 		}
 
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public string GetResumeHandle()
 		{
-			return global::Godot.NativeInterop.NativeCalls.godot_icall_0_58(global::Godot.SummerJoinTarget.MethodBind16, global::Godot.SummerJoinTarget.GetPtr(this));
+			return global::Godot.NativeCalls.godot_icall_0_58(global::Godot.SummerJoinTarget.MethodBind16, global::Godot.SummerJoinTarget.GetPtr(this));
 		}
 
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public string GetLocalAddress()
 		{
-			return global::Godot.NativeInterop.NativeCalls.godot_icall_0_58(global::Godot.SummerJoinTarget.MethodBind17, global::Godot.SummerJoinTarget.GetPtr(this));
+			return global::Godot.NativeCalls.godot_icall_0_58(global::Godot.SummerJoinTarget.MethodBind17, global::Godot.SummerJoinTarget.GetPtr(this));
 		}
 
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public int GetLocalPort()
 		{
-			return global::Godot.NativeInterop.NativeCalls.godot_icall_0_39(global::Godot.SummerJoinTarget.MethodBind18, global::Godot.SummerJoinTarget.GetPtr(this));
+			return global::Godot.NativeCalls.godot_icall_0_39(global::Godot.SummerJoinTarget.MethodBind18, global::Godot.SummerJoinTarget.GetPtr(this));
 		}
 
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public string GetDisplayName()
 		{
-			return global::Godot.NativeInterop.NativeCalls.godot_icall_0_58(global::Godot.SummerJoinTarget.MethodBind19, global::Godot.SummerJoinTarget.GetPtr(this));
+			return global::Godot.NativeCalls.godot_icall_0_58(global::Godot.SummerJoinTarget.MethodBind19, global::Godot.SummerJoinTarget.GetPtr(this));
 		}
 
 		/// <inheritdoc/>

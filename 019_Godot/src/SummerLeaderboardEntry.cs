@@ -133,25 +133,25 @@ namespace Godot
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public int GetRank()
 		{
-			return global::Godot.NativeInterop.NativeCalls.godot_icall_0_39(global::Godot.SummerLeaderboardEntry.MethodBind0, global::Godot.SummerLeaderboardEntry.GetPtr(this));
+			return global::Godot.NativeCalls.godot_icall_0_39(global::Godot.SummerLeaderboardEntry.MethodBind0, global::Godot.SummerLeaderboardEntry.GetPtr(this));
 		}
 
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public string GetDisplayName()
 		{
-			return global::Godot.NativeInterop.NativeCalls.godot_icall_0_58(global::Godot.SummerLeaderboardEntry.MethodBind1, global::Godot.SummerLeaderboardEntry.GetPtr(this));
+			return global::Godot.NativeCalls.godot_icall_0_58(global::Godot.SummerLeaderboardEntry.MethodBind1, global::Godot.SummerLeaderboardEntry.GetPtr(this));
 		}
 
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public long GetValue()
 		{
-			return global::Godot.NativeInterop.NativeCalls.godot_icall_0_4(global::Godot.SummerLeaderboardEntry.MethodBind2, global::Godot.SummerLeaderboardEntry.GetPtr(this));
+			return global::Godot.NativeCalls.godot_icall_0_4(global::Godot.SummerLeaderboardEntry.MethodBind2, global::Godot.SummerLeaderboardEntry.GetPtr(this));
 		}
 
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public long GetGames()
 		{
-			return global::Godot.NativeInterop.NativeCalls.godot_icall_0_4(global::Godot.SummerLeaderboardEntry.MethodBind3, global::Godot.SummerLeaderboardEntry.GetPtr(this));
+			return global::Godot.NativeCalls.godot_icall_0_4(global::Godot.SummerLeaderboardEntry.MethodBind3, global::Godot.SummerLeaderboardEntry.GetPtr(this));
 		}
 
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -159,7 +159,7 @@ namespace Godot
 		{
 			// The native bool comes back as godot_bool and must be converted with ToBool before it
 			// is returned.
-			return global::Godot.NativeInterop.NativeCalls.godot_icall_0_15(global::Godot.SummerLeaderboardEntry.MethodBind4, global::Godot.SummerLeaderboardEntry.GetPtr(this)).ToBool();
+			return global::Godot.NativeCalls.godot_icall_0_15(global::Godot.SummerLeaderboardEntry.MethodBind4, global::Godot.SummerLeaderboardEntry.GetPtr(this)).ToBool();
 		}
 
 		/// <inheritdoc/>

@@ -88,13 +88,13 @@ namespace Godot
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public global::Godot.StringName GetQueue()
 		{
-			return global::Godot.NativeInterop.NativeCalls.godot_icall_0_89(global::Godot.SummerLeaderboardOperation.MethodBind0, global::Godot.SummerLeaderboardOperation.GetPtr(this));
+			return global::Godot.NativeCalls.godot_icall_0_89(global::Godot.SummerLeaderboardOperation.MethodBind0, global::Godot.SummerLeaderboardOperation.GetPtr(this));
 		}
 
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public global::Godot.StringName GetSystem()
 		{
-			return global::Godot.NativeInterop.NativeCalls.godot_icall_0_89(global::Godot.SummerLeaderboardOperation.MethodBind1, global::Godot.SummerLeaderboardOperation.GetPtr(this));
+			return global::Godot.NativeCalls.godot_icall_0_89(global::Godot.SummerLeaderboardOperation.MethodBind1, global::Godot.SummerLeaderboardOperation.GetPtr(this));
 		}
 
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -102,7 +102,7 @@ namespace Godot
 		{
 			// Wraps the returned native array as typed; elements that are not
 			// SummerLeaderboardEntry would only fail when read.
-			return new global::Godot.Collections.Array<global::Godot.SummerLeaderboardEntry>(global::Godot.NativeInterop.NativeCalls.godot_icall_0_146(global::Godot.SummerLeaderboardOperation.MethodBind2, global::Godot.SummerLeaderboardOperation.GetPtr(this)));
+			return new global::Godot.Collections.Array<global::Godot.SummerLeaderboardEntry>(global::Godot.NativeCalls.godot_icall_0_146(global::Godot.SummerLeaderboardOperation.MethodBind2, global::Godot.SummerLeaderboardOperation.GetPtr(this)));
 		}
 
 		/// <inheritdoc/>

@@ -76,13 +76,13 @@ namespace Godot
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public string GetMatchId()
 		{
-			return global::Godot.NativeInterop.NativeCalls.godot_icall_0_58(global::Godot.SummerMatch.MethodBind0, global::Godot.SummerMatch.GetPtr(this));
+			return global::Godot.NativeCalls.godot_icall_0_58(global::Godot.SummerMatch.MethodBind0, global::Godot.SummerMatch.GetPtr(this));
 		}
 
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public global::Godot.Collections.Array<global::Godot.SummerParticipant> GetParticipants()
 		{
-			return new global::Godot.Collections.Array<global::Godot.SummerParticipant>(global::Godot.NativeInterop.NativeCalls.godot_icall_0_146(global::Godot.SummerMatch.MethodBind1, global::Godot.SummerMatch.GetPtr(this)));
+			return new global::Godot.Collections.Array<global::Godot.SummerParticipant>(global::Godot.NativeCalls.godot_icall_0_146(global::Godot.SummerMatch.MethodBind1, global::Godot.SummerMatch.GetPtr(this)));
 		}
 
 		/// <summary>
@@ -91,7 +91,7 @@ namespace Godot
 		/// </summary>
 		public global::Godot.SummerParticipant GetForSession(global::Godot.SummerSession session)
 		{
-			return (global::Godot.SummerParticipant)global::Godot.NativeInterop.NativeCalls.godot_icall_1_295(global::Godot.SummerMatch.MethodBind2, global::Godot.SummerMatch.GetPtr(this), global::Godot.SummerSession.GetPtr(session));
+			return (global::Godot.SummerParticipant)global::Godot.NativeCalls.godot_icall_1_295(global::Godot.SummerMatch.MethodBind2, global::Godot.SummerMatch.GetPtr(this), global::Godot.SummerSession.GetPtr(session));
 		}
 
 		/// <inheritdoc/>

@@ -76,13 +76,13 @@ namespace Godot
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public global::Godot.SummerMatchSettlement GetSettlement()
 		{
-			return (global::Godot.SummerMatchSettlement)global::Godot.NativeInterop.NativeCalls.godot_icall_0_87(global::Godot.SummerMatchConclusionOperation.MethodBind0, global::Godot.SummerMatchConclusionOperation.GetPtr(this));
+			return (global::Godot.SummerMatchSettlement)global::Godot.NativeCalls.godot_icall_0_87(global::Godot.SummerMatchConclusionOperation.MethodBind0, global::Godot.SummerMatchConclusionOperation.GetPtr(this));
 		}
 
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public bool WasReplayed()
 		{
-			return global::Godot.NativeInterop.NativeCalls.godot_icall_0_15(global::Godot.SummerMatchConclusionOperation.MethodBind1, global::Godot.SummerMatchConclusionOperation.GetPtr(this)).ToBool();
+			return global::Godot.NativeCalls.godot_icall_0_15(global::Godot.SummerMatchConclusionOperation.MethodBind1, global::Godot.SummerMatchConclusionOperation.GetPtr(this)).ToBool();
 		}
 
 		/// <inheritdoc/>

@@ -14,6 +14,7 @@ namespace Godot
         /// Cached name for the 'SummerMatchmakingRequest' class.
         /// </summary>
         private static readonly StringName NativeName = "SummerMatchmakingRequest";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
         /// <summary>
         /// Cached names for all methods as defined by this class.

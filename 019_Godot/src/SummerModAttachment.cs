@@ -19,6 +19,7 @@ namespace Godot
         private static readonly System.Type CachedType = typeof(SummerModAttachment);
 
         private static readonly StringName NativeName = new StringName("SummerModAttachment");
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static readonly IntPtr MethodBind0 = GodotObject.ClassDB_get_method_with_compatibility(NativeName, MethodName.SetSceneSurface, 457069450);

@@ -17,6 +17,7 @@ namespace Godot
         private static readonly System.Type CachedType = typeof(SummerModBasePreview);
 
         private static readonly StringName NativeName = new StringName("SummerModBasePreview");
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static readonly IntPtr MethodBind0 = GodotObject.ClassDB_get_method_with_compatibility(NativeName, MethodName.SetSceneSurface, 457069450);

@@ -88,6 +88,7 @@ namespace Godot
         private static readonly Type CachedType = typeof(SummerModExtensionSurface);
 
         private static readonly StringName NativeName = (StringName)"SummerModExtensionSurface";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static readonly nint MethodBind0;

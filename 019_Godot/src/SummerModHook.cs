@@ -46,6 +46,7 @@ namespace Godot
         private static readonly Type CachedType = typeof(SummerModHook);
 
         private static readonly StringName NativeName = (StringName)"SummerModHook";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor = ClassDB_get_constructor(NativeName);
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static readonly nint MethodBind0;

@@ -34,6 +34,7 @@ namespace Godot
         private static readonly Type CachedType = typeof(SummerModKit);
 
         private static readonly StringName NativeName = (StringName)"SummerModKit";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static readonly nint MethodBind0;

@@ -24,6 +24,7 @@ namespace Godot
         private static readonly Type CachedType = typeof(SummerModPlacement);
 
         private static readonly StringName NativeName = (StringName)"SummerModPlacement";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
         /// <summary>
         /// Constructed as not ref-counted and without owned memory, unlike the Resource types, so

@@ -76,6 +76,7 @@ public partial class SummerModSceneSurface : Resource
     /// below resolve through it, so a rename on either side breaks all of them.
     /// </summary>
     private static readonly StringName NativeName = (StringName)"SummerModSceneSurface";
+    private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor = ClassDB_get_constructor(NativeName);
     /// <summary>
     /// Constructs a new <see cref="SummerModSceneSurface" />.
     /// </summary>

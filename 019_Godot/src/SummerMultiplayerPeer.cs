@@ -129,6 +129,7 @@ public partial class SummerMultiplayerPeer : MultiplayerPeer
     private static readonly System.Type CachedType = typeof(SummerMultiplayerPeer);
 
     private static readonly StringName NativeName = (StringName)"SummerMultiplayerPeer";
+    private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
     /// <summary>
     /// Constructs a new <see cref="SummerMultiplayerPeer" />.
     /// </summary>

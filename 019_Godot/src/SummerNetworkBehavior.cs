@@ -13,6 +13,7 @@ namespace Godot
     {
         private static readonly System.Type CachedType = typeof(SummerNetworkBehavior);
         private static readonly StringName NativeName = "SummerNetworkBehavior";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static readonly IntPtr MethodBind0 = ClassDB_get_method_with_compatibility(NativeName, MethodName.EnqueueRayCommand, 32653261ul);
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -16,6 +16,7 @@ namespace Godot
 
 		private static readonly Type CachedType;
 		private static readonly StringName NativeName;
+		private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private static readonly nint MethodBind0;

@@ -70,6 +70,7 @@ namespace Godot
         private static readonly System.Type CachedType = typeof(SummerNetworkField);
 
         private static readonly StringName NativeName = (StringName)"SummerNetworkField";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
         /// <summary>
         /// The native constructor is resolved once per process, before any instance is created.

@@ -16,6 +16,7 @@ namespace Godot
         private static readonly System.Type CachedType = typeof(SummerNetworkFullInterestSelectorV1);
 
         private static readonly StringName NativeName = (StringName)"SummerNetworkFullInterestSelectorV1";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
         /// <summary>
         /// The constructor handle is resolved once, before the first instance is created.

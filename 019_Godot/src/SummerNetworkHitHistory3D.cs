@@ -18,6 +18,7 @@ namespace Godot
         /// without renaming the native class breaks the constructor and every method lookup below.
         /// </summary>
         private static readonly StringName NativeName = (StringName)nameof(SummerNetworkHitHistory3D);
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor = ClassDB_get_constructor(NativeName);
 
         /// <summary>
         /// One native method pointer per bound method, resolved once in the static constructor. The

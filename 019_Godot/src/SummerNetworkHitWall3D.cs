@@ -18,6 +18,7 @@ namespace Godot
         /// keyed by it.
         /// </summary>
         private static readonly StringName NativeName = (StringName)nameof(SummerNetworkHitWall3D);
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor = ClassDB_get_constructor(NativeName);
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static readonly IntPtr MethodBind0;

@@ -89,6 +89,7 @@ namespace Godot
         /// lookup in the static constructor fails.
         /// </summary>
         private static readonly StringName NativeName = "SummerNetworkHitbox3D";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor = ClassDB_get_constructor(NativeName);
         
         /// <summary>
         /// Each MethodBindN is a native method pointer that is filled once in the static

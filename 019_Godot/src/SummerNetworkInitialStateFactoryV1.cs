@@ -33,6 +33,7 @@ namespace Godot
         private static readonly System.Type CachedType = typeof(SummerNetworkInitialStateFactoryV1);
 
         private static readonly StringName NativeName = "SummerNetworkInitialStateFactoryV1";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static readonly nint MethodBind0;

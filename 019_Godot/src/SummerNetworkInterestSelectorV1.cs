@@ -29,6 +29,7 @@ namespace Godot
         private static readonly System.Type CachedType = typeof(SummerNetworkInterestSelectorV1);
 
         private static readonly StringName NativeName = "SummerNetworkInterestSelectorV1";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static readonly nint MethodBind0;

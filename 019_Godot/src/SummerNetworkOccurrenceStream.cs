@@ -49,6 +49,7 @@ namespace Godot
         public const long MaxRequiredAckTimeoutMsec = 60000L;
         private static readonly Type CachedType = typeof(SummerNetworkOccurrenceStream);
         private static readonly global::Godot.StringName NativeName = "SummerNetworkOccurrenceStream";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static readonly nint MethodBind0;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -43,6 +43,7 @@ namespace Godot
 		}
 
 		private static readonly StringName NativeName = (StringName)"SummerNetworkOneEntityPerSessionSpawnPlannerV1";
+		private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
 		/// <summary>
 		/// Passing true marks the managed wrapper as owner of the native object; the planner is

@@ -39,6 +39,7 @@ namespace Godot
 		}
 
 		private static readonly StringName NativeName = (StringName)"SummerNetworkPresentationInterpolatorV1";
+		private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
 		public unsafe SummerNetworkPresentationInterpolatorV1() : this(true)
 		{

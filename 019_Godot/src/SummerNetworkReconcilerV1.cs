@@ -43,6 +43,7 @@ namespace Godot
         private static readonly System.Type CachedType = typeof(SummerNetworkReconcilerV1);
 
         private static readonly StringName NativeName = (StringName)"SummerNetworkReconcilerV1";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
         /// <summary>
         /// The method is resolved once per process by name plus hash; if the native signature

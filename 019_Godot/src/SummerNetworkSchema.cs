@@ -262,6 +262,7 @@ namespace Godot
         private static readonly System.Type CachedType = typeof(SummerNetworkSchema);
 
         private static readonly StringName NativeName = (StringName)"SummerNetworkSchema";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static readonly nint MethodBind0 = GodotObject.ClassDB_get_method_with_compatibility(NativeName, MethodName.FromModel, 830401884ul);

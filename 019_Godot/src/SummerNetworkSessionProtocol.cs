@@ -187,6 +187,7 @@ namespace Godot
         }
 
         private static readonly StringName NativeName = (StringName)"SummerNetworkSessionProtocol";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
         /// <summary>
         /// Resolves the native constructor once per type. If the class is not registered,

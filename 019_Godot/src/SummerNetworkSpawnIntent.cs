@@ -13,6 +13,7 @@ namespace Godot
         /// Cached name for the 'SummerNetworkSpawnIntent' class.
         /// </summary>
         private static readonly global::Godot.StringName NativeName = "SummerNetworkSpawnIntent";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
         /// <summary>
         /// Cached ClassDB method bind.

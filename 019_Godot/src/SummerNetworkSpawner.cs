@@ -18,6 +18,7 @@ namespace Godot
         /// Native class name used both for method lookup and for locating the native constructor.
         /// </summary>
         private static readonly global::Godot.StringName NativeName = (StringName)"SummerNetworkSpawner";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static readonly global::System.IntPtr MethodBind0 = ClassDB_get_method_with_compatibility(NativeName, MethodName.SetHitHistory, 2302987771ul);
@@ -359,9 +360,8 @@ namespace Godot
         {
             unsafe
             {
-                // memoryOwn is false for both this call and the chained constructor, so the engine
-                // governs the native object's lifetime.
-                ConstructAndInitialize(NativeCtor, NativeName, CachedType, memoryOwn: false);
+                // refCounted is false: a node is freed with its tree, not by reference counting.
+                ConstructAndInitialize(NativeCtor, NativeName, CachedType, refCounted: false);
             }
         }
 

@@ -259,23 +259,23 @@ namespace Godot
         /// Emitted after a new immutable state value is installed into the public
         /// state reader. A full reset may reuse revision 0 with reset true.
         /// </summary>
-        new public event StateInstalledEventHandler StateInstalled
+        new public unsafe event StateInstalledEventHandler StateInstalled
         {
             // Removal rebuilds the callable from the same delegate and trampoline, so it matches
             // the connection made on add. Subscribing the same handler twice goes through Connect
             // twice.
-            add => Connect(SignalName.StateInstalled, Callable.From(value, StateInstalledTrampoline));
-            remove => Disconnect(SignalName.StateInstalled, Callable.From(value, StateInstalledTrampoline));
+            add => Connect(SignalName.StateInstalled, Callable.CreateWithUnsafeTrampoline(value, &StateInstalledTrampoline));
+            remove => Disconnect(SignalName.StateInstalled, Callable.CreateWithUnsafeTrampoline(value, &StateInstalledTrampoline));
         }
 
         /// <summary>
         /// Emitted when outbound authority for this exact local Session begins or
         /// ends. Remote authority changes are reported through state_installed.
         /// </summary>
-        new public event WriterChangedEventHandler WriterChanged
+        new public unsafe event WriterChangedEventHandler WriterChanged
         {
-            add => Connect(SignalName.WriterChanged, Callable.From(value, WriterChangedTrampoline));
-            remove => Disconnect(SignalName.WriterChanged, Callable.From(value, WriterChangedTrampoline));
+            add => Connect(SignalName.WriterChanged, Callable.CreateWithUnsafeTrampoline(value, &WriterChangedTrampoline));
+            remove => Disconnect(SignalName.WriterChanged, Callable.CreateWithUnsafeTrampoline(value, &WriterChangedTrampoline));
         }
 
 #pragma warning restore CS0109

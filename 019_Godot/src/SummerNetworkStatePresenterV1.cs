@@ -8,6 +8,7 @@ namespace Godot
     {
         private static readonly System.Type CachedType = typeof(SummerNetworkStatePresenterV1);
         private static readonly StringName NativeName = (StringName)"SummerNetworkStatePresenterV1";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static readonly IntPtr MethodBind0 = GodotObject.ClassDB_get_method_with_compatibility(NativeName, SummerNetworkStatePresenterV1.MethodName.GetInterfaceVersion, 3905245786);
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -52,6 +52,7 @@ namespace Godot
         private static readonly System.Type CachedType = typeof(SummerNetworkStateStream);
 
         private static readonly StringName NativeName = (StringName)"SummerNetworkStateStream";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static readonly nint MethodBind0 = ClassDB_get_method_with_compatibility(NativeName, MethodName.SetSendPriority, 1504854499);

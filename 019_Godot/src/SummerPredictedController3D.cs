@@ -451,6 +451,7 @@ public partial class SummerPredictedController3D : Node
 	private static readonly Type CachedType = typeof(SummerPredictedController3D);
 
 	private static readonly StringName NativeName = (StringName)"SummerPredictedController3D";
+	private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor = ClassDB_get_constructor(NativeName);
 
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	private static readonly nint MethodBind0 = GodotObject.ClassDB_get_method_with_compatibility(NativeName, MethodName.SetTargetPath, 1348162250);

@@ -75,37 +75,37 @@ public class SummerPredictionAuthority : global::Godot.RefCounted
     /// </summary>
     public unsafe global::Godot.SummerPredictionResult Clear()
     {
-        return (global::Godot.SummerPredictionResult)(global::Godot.NativeInterop.NativeCalls.godot_icall_0_87(MethodBind4, GodotObject.GetPtr(this)));
+        return (global::Godot.SummerPredictionResult)(global::Godot.NativeCalls.godot_icall_0_87(MethodBind4, GodotObject.GetPtr(this)));
     }
 
     public unsafe long GetEpoch()
     {
-        return global::Godot.NativeInterop.NativeCalls.godot_icall_0_4(MethodBind5, GodotObject.GetPtr(this));
+        return global::Godot.NativeCalls.godot_icall_0_4(MethodBind5, GodotObject.GetPtr(this));
     }
 
     public unsafe long GetProcessedSequence()
     {
-        return global::Godot.NativeInterop.NativeCalls.godot_icall_0_4(MethodBind6, GodotObject.GetPtr(this));
+        return global::Godot.NativeCalls.godot_icall_0_4(MethodBind6, GodotObject.GetPtr(this));
     }
 
     public unsafe global::Godot.Collections.Dictionary GetState()
     {
-        return global::Godot.NativeInterop.NativeCalls.godot_icall_0_148(MethodBind7, GodotObject.GetPtr(this));
+        return global::Godot.NativeCalls.godot_icall_0_148(MethodBind7, GodotObject.GetPtr(this));
     }
 
     public unsafe int GetPendingCount()
     {
-        return global::Godot.NativeInterop.NativeCalls.godot_icall_0_39(MethodBind8, GodotObject.GetPtr(this));
+        return global::Godot.NativeCalls.godot_icall_0_39(MethodBind8, GodotObject.GetPtr(this));
     }
 
     public unsafe bool IsInitialized()
     {
-        return global::Godot.NativeInterop.NativeCalls.godot_icall_0_15(MethodBind9, GodotObject.GetPtr(this)).ToBool();
+        return global::Godot.NativeCalls.godot_icall_0_15(MethodBind9, GodotObject.GetPtr(this)).ToBool();
     }
 
     public unsafe bool NeedsReset()
     {
-        return global::Godot.NativeInterop.NativeCalls.godot_icall_0_15(MethodBind10, GodotObject.GetPtr(this)).ToBool();
+        return global::Godot.NativeCalls.godot_icall_0_15(MethodBind10, GodotObject.GetPtr(this)).ToBool();
     }
 
     /// <summary>
@@ -114,7 +114,7 @@ public class SummerPredictionAuthority : global::Godot.RefCounted
     /// </summary>
     public unsafe global::Godot.SummerPredictionResult Configure(global::Godot.Callable simulator, double fixedDelta, int maxPending = 120, int maxPayloadBytes = 65536)
     {
-        return (global::Godot.SummerPredictionResult)(global::Godot.NativeInterop.NativeCalls.godot_icall_4_1415(MethodBind0, GodotObject.GetPtr(this), in simulator, fixedDelta, maxPending, maxPayloadBytes));
+        return (global::Godot.SummerPredictionResult)(global::Godot.NativeCalls.godot_icall_4_1415(MethodBind0, GodotObject.GetPtr(this), in simulator, fixedDelta, maxPending, maxPayloadBytes));
     }
 
     /// <summary>
@@ -123,7 +123,7 @@ public class SummerPredictionAuthority : global::Godot.RefCounted
     /// </summary>
     public unsafe global::Godot.SummerPredictionResult Reset(long epoch, long acknowledgedSequence, global::Godot.Collections.Dictionary state)
     {
-        return (global::Godot.SummerPredictionResult)(global::Godot.NativeInterop.NativeCalls.godot_icall_3_1416(MethodBind1, GodotObject.GetPtr(this), epoch, acknowledgedSequence, (global::Godot.NativeInterop.godot_dictionary)(state ?? new global::Godot.Collections.Dictionary()).NativeValue));
+        return (global::Godot.SummerPredictionResult)(global::Godot.NativeCalls.godot_icall_3_1416(MethodBind1, GodotObject.GetPtr(this), epoch, acknowledgedSequence, (global::Godot.NativeInterop.godot_dictionary)(state ?? new global::Godot.Collections.Dictionary()).NativeValue));
     }
 
     /// <summary>
@@ -132,7 +132,7 @@ public class SummerPredictionAuthority : global::Godot.RefCounted
     /// </summary>
     public unsafe global::Godot.SummerPredictionResult Enqueue(long epoch, long sequence, global::Godot.Collections.Dictionary input)
     {
-        return (global::Godot.SummerPredictionResult)(global::Godot.NativeInterop.NativeCalls.godot_icall_3_1416(MethodBind2, GodotObject.GetPtr(this), epoch, sequence, (global::Godot.NativeInterop.godot_dictionary)(input ?? new global::Godot.Collections.Dictionary()).NativeValue));
+        return (global::Godot.SummerPredictionResult)(global::Godot.NativeCalls.godot_icall_3_1416(MethodBind2, GodotObject.GetPtr(this), epoch, sequence, (global::Godot.NativeInterop.godot_dictionary)(input ?? new global::Godot.Collections.Dictionary()).NativeValue));
     }
 
     /// <summary>
@@ -141,7 +141,7 @@ public class SummerPredictionAuthority : global::Godot.RefCounted
     /// </summary>
     public unsafe global::Godot.SummerPredictionResult Advance(double serverDelta, int maxSteps = 4)
     {
-        return (global::Godot.SummerPredictionResult)(global::Godot.NativeInterop.NativeCalls.godot_icall_2_1417(MethodBind3, GodotObject.GetPtr(this), serverDelta, maxSteps));
+        return (global::Godot.SummerPredictionResult)(global::Godot.NativeCalls.godot_icall_2_1417(MethodBind3, GodotObject.GetPtr(this), serverDelta, maxSteps));
     }
 
     /// <summary>

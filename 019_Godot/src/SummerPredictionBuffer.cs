@@ -83,13 +83,13 @@ public class SummerPredictionBuffer : global::Godot.RefCounted
     [EditorBrowsable(EditorBrowsableState.Never)]
     public unsafe void SetCapacity(int capacity)
     {
-        global::Godot.NativeInterop.NativeCalls.godot_icall_1_38(MethodBind0, GodotObject.GetPtr(this), capacity);
+        global::Godot.NativeCalls.godot_icall_1_38(MethodBind0, GodotObject.GetPtr(this), capacity);
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public unsafe int GetCapacity()
     {
-        return global::Godot.NativeInterop.NativeCalls.godot_icall_0_39(MethodBind1, GodotObject.GetPtr(this));
+        return global::Godot.NativeCalls.godot_icall_0_39(MethodBind1, GodotObject.GetPtr(this));
     }
 
     /// <summary>
@@ -98,12 +98,12 @@ public class SummerPredictionBuffer : global::Godot.RefCounted
     /// </summary>
     public unsafe void RecordFrame(long tick, global::Godot.Collections.Dictionary input, global::Godot.Collections.Dictionary state)
     {
-        global::Godot.NativeInterop.NativeCalls.godot_icall_3_1418(MethodBind2, GodotObject.GetPtr(this), tick, (global::Godot.NativeInterop.godot_dictionary)(input ?? new global::Godot.Collections.Dictionary()).NativeValue, (global::Godot.NativeInterop.godot_dictionary)(state ?? new global::Godot.Collections.Dictionary()).NativeValue);
+        global::Godot.NativeCalls.godot_icall_3_1418(MethodBind2, GodotObject.GetPtr(this), tick, (global::Godot.NativeInterop.godot_dictionary)(input ?? new global::Godot.Collections.Dictionary()).NativeValue, (global::Godot.NativeInterop.godot_dictionary)(state ?? new global::Godot.Collections.Dictionary()).NativeValue);
     }
 
     public unsafe bool HasFrame(long tick)
     {
-        return global::Godot.NativeInterop.NativeCalls.godot_icall_1_11(MethodBind3, GodotObject.GetPtr(this), tick).ToBool();
+        return global::Godot.NativeCalls.godot_icall_1_11(MethodBind3, GodotObject.GetPtr(this), tick).ToBool();
     }
 
     /// <summary>
@@ -112,27 +112,27 @@ public class SummerPredictionBuffer : global::Godot.RefCounted
     /// </summary>
     public unsafe global::Godot.Collections.Dictionary GetInput(long tick)
     {
-        return global::Godot.NativeInterop.NativeCalls.godot_icall_1_1419(MethodBind4, GodotObject.GetPtr(this), tick);
+        return global::Godot.NativeCalls.godot_icall_1_1419(MethodBind4, GodotObject.GetPtr(this), tick);
     }
 
     public unsafe global::Godot.Collections.Dictionary GetPredictedState(long tick)
     {
-        return global::Godot.NativeInterop.NativeCalls.godot_icall_1_1419(MethodBind5, GodotObject.GetPtr(this), tick);
+        return global::Godot.NativeCalls.godot_icall_1_1419(MethodBind5, GodotObject.GetPtr(this), tick);
     }
 
     public unsafe long GetLatestTick()
     {
-        return global::Godot.NativeInterop.NativeCalls.godot_icall_0_4(MethodBind6, GodotObject.GetPtr(this));
+        return global::Godot.NativeCalls.godot_icall_0_4(MethodBind6, GodotObject.GetPtr(this));
     }
 
     public unsafe long GetAckedTick()
     {
-        return global::Godot.NativeInterop.NativeCalls.godot_icall_0_4(MethodBind7, GodotObject.GetPtr(this));
+        return global::Godot.NativeCalls.godot_icall_0_4(MethodBind7, GodotObject.GetPtr(this));
     }
 
     public unsafe int GetUnackedCount()
     {
-        return global::Godot.NativeInterop.NativeCalls.godot_icall_0_39(MethodBind8, GodotObject.GetPtr(this));
+        return global::Godot.NativeCalls.godot_icall_0_39(MethodBind8, GodotObject.GetPtr(this));
     }
 
     /// <summary>
@@ -141,7 +141,7 @@ public class SummerPredictionBuffer : global::Godot.RefCounted
     /// </summary>
     public unsafe global::Godot.Collections.Array<global::Godot.Collections.Dictionary> GetRedundantInputs(long tick, int count)
     {
-        return new global::Godot.Collections.Array<global::Godot.Collections.Dictionary>(global::Godot.NativeInterop.NativeCalls.godot_icall_2_1420(MethodBind9, GodotObject.GetPtr(this), tick, count));
+        return new global::Godot.Collections.Array<global::Godot.Collections.Dictionary>(global::Godot.NativeCalls.godot_icall_2_1420(MethodBind9, GodotObject.GetPtr(this), tick, count));
     }
 
     /// <summary>
@@ -151,7 +151,7 @@ public class SummerPredictionBuffer : global::Godot.RefCounted
     /// </summary>
     public unsafe global::Godot.Collections.Dictionary Reconcile(long serverTick, global::Godot.Collections.Dictionary serverState, double tolerance)
     {
-        return global::Godot.NativeInterop.NativeCalls.godot_icall_3_1421(MethodBind10, GodotObject.GetPtr(this), serverTick, (global::Godot.NativeInterop.godot_dictionary)(serverState ?? new global::Godot.Collections.Dictionary()).NativeValue, tolerance);
+        return global::Godot.NativeCalls.godot_icall_3_1421(MethodBind10, GodotObject.GetPtr(this), serverTick, (global::Godot.NativeInterop.godot_dictionary)(serverState ?? new global::Godot.Collections.Dictionary()).NativeValue, tolerance);
     }
 
     /// <summary>
@@ -159,7 +159,7 @@ public class SummerPredictionBuffer : global::Godot.RefCounted
     /// </summary>
     public unsafe void Reset()
     {
-        global::Godot.NativeInterop.NativeCalls.godot_icall_0_3(MethodBind11, GodotObject.GetPtr(this));
+        global::Godot.NativeCalls.godot_icall_0_3(MethodBind11, GodotObject.GetPtr(this));
     }
 
     protected internal override unsafe bool InvokeGodotClassMethod(in godot_string_name method, NativeVariantPtrArgs args, out godot_variant ret)

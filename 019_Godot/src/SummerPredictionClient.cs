@@ -93,12 +93,12 @@ public class SummerPredictionClient : global::Godot.RefCounted
     /// </summary>
     public unsafe global::Godot.SummerPredictionResult ConfigureDelivery(double retryInterval = 0.1, double recoveryTimeout = 2.0, int maxSends = 4, int maxReplaySteps = 4)
     {
-        return (global::Godot.SummerPredictionResult)(global::Godot.NativeInterop.NativeCalls.godot_icall_4_1422(MethodBind1, GodotObject.GetPtr(this), retryInterval, recoveryTimeout, maxSends, maxReplaySteps));
+        return (global::Godot.SummerPredictionResult)(global::Godot.NativeCalls.godot_icall_4_1422(MethodBind1, GodotObject.GetPtr(this), retryInterval, recoveryTimeout, maxSends, maxReplaySteps));
     }
 
     public unsafe global::Godot.SummerPredictionResult Reset(long epoch, long sequence, global::Godot.Collections.Dictionary state)
     {
-        return (global::Godot.SummerPredictionResult)(global::Godot.NativeInterop.NativeCalls.godot_icall_3_1416(MethodBind2, GodotObject.GetPtr(this), epoch, sequence, (global::Godot.NativeInterop.godot_dictionary)(state ?? new global::Godot.Collections.Dictionary()).NativeValue));
+        return (global::Godot.SummerPredictionResult)(global::Godot.NativeCalls.godot_icall_3_1416(MethodBind2, GodotObject.GetPtr(this), epoch, sequence, (global::Godot.NativeInterop.godot_dictionary)(state ?? new global::Godot.Collections.Dictionary()).NativeValue));
     }
 
     /// <summary>
@@ -107,7 +107,7 @@ public class SummerPredictionClient : global::Godot.RefCounted
     /// </summary>
     public unsafe global::Godot.SummerPredictionResult Predict(global::Godot.Collections.Dictionary input)
     {
-        return (global::Godot.SummerPredictionResult)(global::Godot.NativeInterop.NativeCalls.godot_icall_1_1386(MethodBind3, GodotObject.GetPtr(this), (global::Godot.NativeInterop.godot_dictionary)(input ?? new global::Godot.Collections.Dictionary()).NativeValue));
+        return (global::Godot.SummerPredictionResult)(global::Godot.NativeCalls.godot_icall_1_1386(MethodBind3, GodotObject.GetPtr(this), (global::Godot.NativeInterop.godot_dictionary)(input ?? new global::Godot.Collections.Dictionary()).NativeValue));
     }
 
     /// <summary>
@@ -116,7 +116,7 @@ public class SummerPredictionClient : global::Godot.RefCounted
     /// </summary>
     public unsafe global::Godot.SummerPredictionResult Reconcile(long epoch, long sequence, global::Godot.Collections.Dictionary state)
     {
-        return (global::Godot.SummerPredictionResult)(global::Godot.NativeInterop.NativeCalls.godot_icall_3_1416(MethodBind4, GodotObject.GetPtr(this), epoch, sequence, (global::Godot.NativeInterop.godot_dictionary)(state ?? new global::Godot.Collections.Dictionary()).NativeValue));
+        return (global::Godot.SummerPredictionResult)(global::Godot.NativeCalls.godot_icall_3_1416(MethodBind4, GodotObject.GetPtr(this), epoch, sequence, (global::Godot.NativeInterop.godot_dictionary)(state ?? new global::Godot.Collections.Dictionary()).NativeValue));
     }
 
     /// <summary>
@@ -125,7 +125,7 @@ public class SummerPredictionClient : global::Godot.RefCounted
     /// </summary>
     public unsafe global::Godot.SummerPredictionResult Advance(double elapsed)
     {
-        return (global::Godot.SummerPredictionResult)(global::Godot.NativeInterop.NativeCalls.godot_icall_1_239(MethodBind5, GodotObject.GetPtr(this), elapsed));
+        return (global::Godot.SummerPredictionResult)(global::Godot.NativeCalls.godot_icall_1_239(MethodBind5, GodotObject.GetPtr(this), elapsed));
     }
 
     /// <summary>
@@ -134,42 +134,42 @@ public class SummerPredictionClient : global::Godot.RefCounted
     /// </summary>
     public unsafe global::Godot.SummerPredictionResult RequestReset()
     {
-        return (global::Godot.SummerPredictionResult)(global::Godot.NativeInterop.NativeCalls.godot_icall_0_87(MethodBind6, GodotObject.GetPtr(this)));
+        return (global::Godot.SummerPredictionResult)(global::Godot.NativeCalls.godot_icall_0_87(MethodBind6, GodotObject.GetPtr(this)));
     }
 
     public unsafe global::Godot.SummerPredictionResult Clear()
     {
-        return (global::Godot.SummerPredictionResult)(global::Godot.NativeInterop.NativeCalls.godot_icall_0_87(MethodBind7, GodotObject.GetPtr(this)));
+        return (global::Godot.SummerPredictionResult)(global::Godot.NativeCalls.godot_icall_0_87(MethodBind7, GodotObject.GetPtr(this)));
     }
 
     public unsafe global::Godot.Collections.Dictionary GetState()
     {
-        return global::Godot.NativeInterop.NativeCalls.godot_icall_0_148(MethodBind8, GodotObject.GetPtr(this));
+        return global::Godot.NativeCalls.godot_icall_0_148(MethodBind8, GodotObject.GetPtr(this));
     }
 
     public unsafe long GetEpoch()
     {
-        return global::Godot.NativeInterop.NativeCalls.godot_icall_0_4(MethodBind9, GodotObject.GetPtr(this));
+        return global::Godot.NativeCalls.godot_icall_0_4(MethodBind9, GodotObject.GetPtr(this));
     }
 
     public unsafe long GetLatestSequence()
     {
-        return global::Godot.NativeInterop.NativeCalls.godot_icall_0_4(MethodBind10, GodotObject.GetPtr(this));
+        return global::Godot.NativeCalls.godot_icall_0_4(MethodBind10, GodotObject.GetPtr(this));
     }
 
     public unsafe int GetPendingCount()
     {
-        return global::Godot.NativeInterop.NativeCalls.godot_icall_0_39(MethodBind11, GodotObject.GetPtr(this));
+        return global::Godot.NativeCalls.godot_icall_0_39(MethodBind11, GodotObject.GetPtr(this));
     }
 
     public unsafe bool IsInitialized()
     {
-        return global::Godot.NativeInterop.NativeCalls.godot_icall_0_15(MethodBind12, GodotObject.GetPtr(this)).ToBool();
+        return global::Godot.NativeCalls.godot_icall_0_15(MethodBind12, GodotObject.GetPtr(this)).ToBool();
     }
 
     public unsafe bool NeedsReset()
     {
-        return global::Godot.NativeInterop.NativeCalls.godot_icall_0_15(MethodBind13, GodotObject.GetPtr(this)).ToBool();
+        return global::Godot.NativeCalls.godot_icall_0_15(MethodBind13, GodotObject.GetPtr(this)).ToBool();
     }
 
     /// <summary>
@@ -178,7 +178,7 @@ public class SummerPredictionClient : global::Godot.RefCounted
     /// </summary>
     public unsafe global::Godot.SummerPredictionResult Configure(global::Godot.Callable simulator, double fixedDelta, int maxFrames = 120, int maxPayloadBytes = 65536)
     {
-        return (global::Godot.SummerPredictionResult)(global::Godot.NativeInterop.NativeCalls.godot_icall_4_1415(MethodBind0, GodotObject.GetPtr(this), in simulator, fixedDelta, maxFrames, maxPayloadBytes));
+        return (global::Godot.SummerPredictionResult)(global::Godot.NativeCalls.godot_icall_4_1415(MethodBind0, GodotObject.GetPtr(this), in simulator, fixedDelta, maxFrames, maxPayloadBytes));
     }
 
     /// <summary>

@@ -21,6 +21,7 @@ namespace Godot
 		/// This is an optimization to avoid constructing StringName instances from string literals.
 		/// </summary>
 		private static readonly StringName NativeName = "SummerRouterCharacter";
+		private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "UnusedMember.Local")]

@@ -318,7 +318,7 @@ namespace Godot
         /// <summary>
         /// Resolved once per process and reused by every instance created from managed code.
         /// </summary>
-        private static readonly unsafe delegate* unmanaged<IntPtr> NativeCtor = GodotObject.ClassDB_get_constructor(NativeName);
+        private static readonly unsafe delegate* unmanaged<godot_bool, IntPtr> NativeCtor = GodotObject.ClassDB_get_constructor(NativeName);
 
         /// <summary>
         /// Passing true means this wrapper owns its native object. The body then builds a fresh

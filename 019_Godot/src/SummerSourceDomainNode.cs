@@ -200,6 +200,7 @@ namespace Godot
         private static readonly System.Type CachedType = typeof(SummerSourceDomainNode);
 
         private static readonly StringName NativeName = "SummerSourceDomainNode";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
         /// <summary>
         /// This bind is resolved once, by name and signature hash, in the same way as the other

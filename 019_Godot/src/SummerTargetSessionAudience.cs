@@ -29,7 +29,7 @@ namespace Godot
         /// cannot succeed.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private static readonly unsafe delegate* unmanaged[Cdecl]<System.IntPtr> NativeCtor = ClassDB_get_constructor(NativeName);
+        private static readonly unsafe delegate* unmanaged<Godot.NativeInterop.godot_bool, System.IntPtr> NativeCtor = ClassDB_get_constructor(NativeName);
 
         /// <summary>
         /// Creates a new native object that this wrapper owns. refCounted: true ties its lifetime

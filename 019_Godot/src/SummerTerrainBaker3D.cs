@@ -18,6 +18,7 @@ namespace Godot
 		/// Cached name for the 'SummerTerrainBaker3D' native class.
 		/// </summary>
 		private new static readonly StringName NativeName = "SummerTerrainBaker3D";
+		private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
 		/// <summary>
 		/// MethodBind0 to MethodBind30 hold native method pointers filled once by the static

@@ -19,6 +19,7 @@ namespace Godot
 		/// Cached name for the 'SummerTerrainPainter' native class.
 		/// </summary>
 		private new static readonly StringName NativeName = "SummerTerrainPainter";
+		private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
 		/// <summary>
 		/// MethodBind0 binds needs_climate and MethodBind1 binds paint, matching the assignments in

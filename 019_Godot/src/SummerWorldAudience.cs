@@ -20,6 +20,7 @@ namespace Godot
 		/// native constructor by it.
 		/// </summary>
 		private static readonly global::Godot.StringName NativeName = (global::Godot.StringName)"SummerWorldAudience";
+		private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
 		/// <summary>
 		/// Runs before any instance exists so the public constructor always has a native

@@ -46,6 +46,7 @@ namespace Godot
 		private static readonly global::System.Type CachedType = typeof(global::Godot.SummerWorldCompositionAnalyzer);
 
 		private static readonly global::Godot.StringName NativeName = (global::Godot.StringName)"SummerWorldCompositionAnalyzer";
+		private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		private static readonly nint MethodBind0 = GodotObject.ClassDB_get_method_with_compatibility(NativeName, MethodName.AnalyzeProject, 3823377990u);

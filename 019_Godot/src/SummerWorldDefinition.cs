@@ -22,7 +22,7 @@ namespace Godot
         private static readonly StringName NativeName = (StringName)"SummerWorldDefinition";
 
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        private static readonly unsafe delegate* unmanaged<System.IntPtr> NativeCtor = GodotObject.ClassDB_get_constructor(NativeName);
+        private static readonly unsafe delegate* unmanaged<Godot.NativeInterop.godot_bool, System.IntPtr> NativeCtor = GodotObject.ClassDB_get_constructor(NativeName);
 
         /// <summary>
         /// Only this public constructor creates a new native instance. The internal memoryOwn

@@ -480,6 +480,7 @@ namespace Godot
 		private static readonly System.Type CachedType = typeof(Trail3D);
 
 		private static readonly StringName NativeName = "Trail3D";
+		private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
 
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		private static readonly nint MethodBind0;

@@ -211,7 +211,7 @@ namespace Godot
         /// create the matching engine object.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private static readonly delegate* unmanaged<IntPtr> NativeCtor = GodotObject.ClassDB_get_constructor(NativeName);
+        private static readonly delegate* unmanaged<godot_bool, IntPtr> NativeCtor = GodotObject.ClassDB_get_constructor(NativeName);
 
         /// <summary>
         /// Each bind is looked up once per type by method name plus a hash of its signature; if the

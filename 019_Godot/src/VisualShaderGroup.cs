@@ -23,6 +23,7 @@ namespace Godot
         /// null name during type initialization.
         /// </summary>
         private static readonly StringName NativeName = (StringName)"VisualShaderGroup";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
         /// <summary>
         /// Cached names for all properties as <see cref="global::Godot.StringName"/>s.
         /// </summary>

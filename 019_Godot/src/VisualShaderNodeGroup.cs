@@ -19,6 +19,7 @@ namespace Godot
         /// looked up by it.
         /// </summary>
         private static readonly StringName NativeName = (StringName)"VisualShaderNodeGroup";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor = ClassDB_get_constructor(NativeName);
 
         public VisualShaderGroup? Group
         {

@@ -16,6 +16,7 @@ namespace Godot
         /// Must match the engine's class name exactly, since the constructor is looked up by it.
         /// </summary>
         private static readonly StringName NativeName = (StringName)"VisualShaderNodeGroupInput";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor = ClassDB_get_constructor(NativeName);
 
 #pragma warning disable CS0109 // Disable warning about redundant 'new' keyword
 

@@ -50,6 +50,7 @@ namespace Godot
         /// Cached name for the 'WebViewControl' native class.
         /// </summary>
         private static readonly StringName NativeName = "WebViewControl";
+        private static readonly unsafe delegate* unmanaged<global::Godot.NativeInterop.godot_bool, global::System.IntPtr> NativeCtor;
         /// <summary>
         /// Property names for the properties in the 'WebViewControl' class.
         /// </summary>

@@ -91,7 +91,7 @@ namespace Godot
         /// reused by every new instance.
         /// </summary>
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        private static readonly unsafe delegate* unmanaged<global::System.IntPtr> NativeCtor = global::Godot.GodotObject.ClassDB_get_constructor(NativeName);
+        private static readonly unsafe delegate* unmanaged<godot_bool, global::System.IntPtr> NativeCtor = global::Godot.GodotObject.ClassDB_get_constructor(NativeName);
 
         /// <summary>
         /// Every property reads and writes straight through the native object with no managed

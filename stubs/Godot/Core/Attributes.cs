@@ -29,3 +29,18 @@ namespace Godot
     {
     }
 }
+
+namespace Godot
+{
+    /// <summary>The engine class a managed class binds, where its name differs.</summary>
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class GodotClassNameAttribute : Attribute
+    {
+        public GodotClassNameAttribute(string name)
+        {
+            Name = name;
+        }
+
+        public string Name { get; }
+    }
+}

@@ -43,17 +43,39 @@ namespace Godot
                 return;
             NativePtr = nativeCtor(godot_bool.True);
             var handle = GCHandle.Alloc(this, refCounted ? GCHandleType.Weak : GCHandleType.Normal);
-            NativeFuncs.godotsharp_internal_tie_managed_to_unmanaged(NativePtr, nativeName.NativeValue,
+            NativeFuncs.godotsharp_internal_tie_managed_to_unmanaged(NativePtr, (godot_string_name)nativeName.NativeValue,
                 GCHandle.ToIntPtr(handle), refCounted.ToGodotBool());
         }
 
         internal static unsafe delegate* unmanaged<godot_bool, IntPtr> ClassDB_get_constructor(StringName type)
         {
-            IntPtr ctor = NativeFuncs.godotsharp_get_class_constructor(type.NativeValue);
+            IntPtr ctor = NativeFuncs.godotsharp_get_class_constructor((godot_string_name)type.NativeValue);
             if (ctor == IntPtr.Zero)
                 throw new InvalidOperationException($"No native constructor for class '{type}'.");
             return (delegate* unmanaged<godot_bool, IntPtr>)ctor;
         }
+
+        internal static IntPtr ClassDB_get_method_with_compatibility(StringName type, StringName method, ulong hash)
+        {
+            IntPtr bind = NativeFuncs.godotsharp_method_bind_get_method_with_compatibility(
+                (godot_string_name)type.NativeValue, (godot_string_name)method.NativeValue, hash);
+            if (bind == IntPtr.Zero)
+                throw new MissingMethodException($"Unable to find the native method '{method}' of class '{type}'.");
+            return bind;
+        }
+
+        public IntPtr NativeInstance => NativePtr;
+
+        /// <summary>Engine to C#: calls a method the class (or a class it derives from) declares; false when none does.</summary>
+        protected internal virtual bool InvokeGodotClassMethod(in godot_string_name method, NativeVariantPtrArgs args, out godot_variant ret)
+        {
+            ret = default;
+            return false;
+        }
+
+        protected internal virtual bool HasGodotClassMethod(in godot_string_name method) => false;
+
+        protected internal virtual bool HasGodotClassSignal(in godot_string_name signal) => false;
 
         public static IntPtr GetPtr(GodotObject instance)
         {

@@ -151,6 +151,14 @@ namespace Godot
         public float B;
         public float A;
 
+        public Color(float r, float g, float b, float a = 1f)
+        {
+            R = r;
+            G = g;
+            B = b;
+            A = a;
+        }
+
         /// <summary>From an HTML color code: #rrggbb or #rrggbbaa.</summary>
         public Color(string code)
         {
@@ -183,5 +191,66 @@ namespace Godot
         public bool IsValid => Id != 0;
 
         public override string ToString() => $"RID({Id})";
+    }
+}
+
+namespace Godot
+{
+    public struct Vector2I
+    {
+        public int X;
+        public int Y;
+
+        public Vector2I(int x, int y)
+        {
+            X = x;
+            Y = y;
+        }
+
+        public override readonly string ToString() => $"({X}, {Y})";
+    }
+
+    public struct Rect2I
+    {
+        public Vector2I Position;
+        public Vector2I Size;
+
+        public Rect2I(Vector2I position, Vector2I size)
+        {
+            Position = position;
+            Size = size;
+        }
+
+        public override readonly string ToString() => $"[P: {Position}, S: {Size}]";
+    }
+
+    public struct Aabb
+    {
+        public Vector3 Position;
+        public Vector3 Size;
+
+        public override readonly string ToString() => $"[P: {Position}, S: {Size}]";
+    }
+
+    public struct Quaternion
+    {
+        public float X;
+        public float Y;
+        public float Z;
+        public float W;
+
+        public static Quaternion Identity => new() { W = 1 };
+
+        public override readonly string ToString() =>
+            string.Create(CultureInfo.InvariantCulture, $"({X}, {Y}, {Z}, {W})");
+    }
+
+    public struct Transform2D
+    {
+        public Vector2 X;
+        public Vector2 Y;
+        public Vector2 Origin;
+
+        public override readonly string ToString() => $"[X: {X}, Y: {Y}, O: {Origin}]";
     }
 }

@@ -11,10 +11,18 @@ namespace Godot
         public StringName(string name)
         {
             _name = name ?? "";
-            NativeValue = new godot_string_name { _data = NativeEngine.InternName(_name) };
+            _native = NativeEngine.InternName(_name);
         }
 
-        internal godot_string_name NativeValue { get; }
+        public StringName() : this("")
+        {
+        }
+
+        private readonly IntPtr _native;
+
+        internal godot_string_name.movable NativeValue => new(_native);
+
+        public static StringName CreateTakingOwnershipOfDisposableValue(godot_string_name value) => new(value.ToString());
 
         public bool IsEmpty => _name.Length == 0;
 
@@ -46,6 +54,23 @@ namespace Godot
         public NodePath(string path)
         {
             _path = path ?? "";
+        }
+
+        public NodePath() : this("")
+        {
+        }
+
+        private IntPtr _native;
+
+        /// <summary>The path's own native value, for a call to borrow.</summary>
+        internal godot_node_path.movable NativeValue =>
+            new(NativeEngine.Get(_native) == (object)this ? _native : _native = NativeEngine.Alloc(this));
+
+        public static NodePath CreateTakingOwnershipOfDisposableValue(godot_node_path value)
+        {
+            var path = NativeEngine.Get(value._data) as NodePath;
+            value.Dispose();
+            return path ?? new NodePath();
         }
 
         public bool IsAbsolute() => _path.StartsWith('/');

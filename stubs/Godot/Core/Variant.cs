@@ -1,6 +1,7 @@
 // Engine stand-in: the engine's dynamic value, holding its payload in memory.
 using System;
 using System.Globalization;
+using Godot.NativeInterop;
 
 namespace Godot
 {
@@ -43,6 +44,16 @@ namespace Godot
 
         public static Variant From<T>(in T from) => from is Variant v ? v : new Variant(from);
 
+        /// <summary>The value as a native variant of the engine's; the engine keeps it.</summary>
+        public readonly godot_variant.movable NativeVar => new(NativeEngine.Alloc(_obj));
+
+        public static Variant CreateTakingOwnershipOfDisposableValue(godot_variant value)
+        {
+            object payload = NativeEngine.Get(value._data);
+            value.Dispose();
+            return new Variant(payload);
+        }
+
         public readonly T As<T>() => (T)ConvertTo(typeof(T));
 
         /// <summary>Converts the payload to a managed type the way the engine marshals values.</summary>
@@ -59,6 +70,10 @@ namespace Godot
                 string text = _obj.ToString();
                 return type == typeof(string) ? text : type == typeof(StringName) ? (object)new StringName(text) : new NodePath(text);
             }
+            if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(Collections.Array<>) && _obj is Collections.Array array)
+                return Activator.CreateInstance(type, array);
+            if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(Collections.Dictionary<,>) && _obj is Collections.Dictionary dictionary)
+                return Activator.CreateInstance(type, dictionary);
             if (type.IsEnum)
                 return Enum.ToObject(type, Convert.ToInt64(_obj, CultureInfo.InvariantCulture));
             if (_obj is IConvertible && typeof(IConvertible).IsAssignableFrom(type))

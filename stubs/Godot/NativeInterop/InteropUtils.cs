@@ -4,14 +4,18 @@ using System.Runtime.InteropServices;
 
 namespace Godot.NativeInterop
 {
-    public static class InteropUtils
+    public static partial class InteropUtils
     {
         public static GodotObject UnmanagedGetManaged(IntPtr unmanaged)
         {
             if (unmanaged == IntPtr.Zero)
                 return null;
-            IntPtr handle = NativeEngine.GetObject(unmanaged)?.GCHandle ?? IntPtr.Zero;
-            return handle == IntPtr.Zero ? null : GCHandle.FromIntPtr(handle).Target as GodotObject;
+            NativeEngine.NativeObject native = NativeEngine.GetObject(unmanaged);
+            if (native == null)
+                return null;
+            if (native.GCHandle != IntPtr.Zero && GCHandle.FromIntPtr(native.GCHandle).Target is GodotObject managed)
+                return managed;
+            return CreateManagedWrapper(unmanaged, native.ClassName);
         }
     }
 }

@@ -21,6 +21,34 @@ namespace Godot.NativeInterop
         private static readonly List<string> Names = new() { null };
         private static readonly Dictionary<IntPtr, NativeObject> Objects = new();
         private static long _nextObject = 0x1000;
+        private static readonly Dictionary<IntPtr, object> Heap = new();
+        private static long _nextHandle = 1;
+
+        /// <summary>Puts a payload on the engine's heap; the handle stands for it until freed.</summary>
+        internal static IntPtr Alloc(object payload)
+        {
+            if (payload == null)
+                return IntPtr.Zero;
+            lock (Lock)
+            {
+                IntPtr handle = (IntPtr)(_nextHandle++);
+                Heap.Add(handle, payload);
+                return handle;
+            }
+        }
+
+        internal static object Get(IntPtr handle)
+        {
+            lock (Lock)
+                return Heap.TryGetValue(handle, out object payload) ? payload : null;
+        }
+
+        internal static void Free(ref IntPtr handle)
+        {
+            lock (Lock)
+                Heap.Remove(handle);
+            handle = IntPtr.Zero;
+        }
 
         internal static IntPtr InternName(string name)
         {
@@ -56,6 +84,20 @@ namespace Godot.NativeInterop
             table.godotsharp_get_class_constructor = &GetClassConstructor;
             table.godotsharp_internal_tie_managed_to_unmanaged = &TieManagedToUnmanaged;
             table.godotsharp_object_destroy = &ObjectDestroy;
+            table.godotsharp_method_bind_get_method_with_compatibility = &NativeBinds.GetMethodWithCompatibility;
+            table.godotsharp_method_bind_ptrcall = &NativeBinds.PtrCall;
+            table.godotsharp_engine_get_singleton = &NativeBinds.GetSingleton;
+        }
+
+        /// <summary>A native object of a class, as the engine makes one for itself (singletons, results).</summary>
+        internal static IntPtr CreateObject(string className)
+        {
+            lock (Lock)
+            {
+                IntPtr ptr = (IntPtr)(_nextObject++);
+                Objects.Add(ptr, new NativeObject { ClassName = className });
+                return ptr;
+            }
         }
 
         [UnmanagedCallersOnly]
@@ -75,13 +117,18 @@ namespace Godot.NativeInterop
             }
         }
 
+        internal static void Tie(IntPtr unmanaged, string className, IntPtr gcHandle, bool refCounted)
+        {
+            var obj = GetObject(unmanaged);
+            obj.ClassName ??= className;
+            obj.GCHandle = gcHandle;
+            obj.RefCounted = refCounted;
+        }
+
         [UnmanagedCallersOnly]
         private static void TieManagedToUnmanaged(IntPtr unmanaged, godot_string_name* nativeName, IntPtr gcHandle, godot_bool refCounted)
         {
-            var obj = GetObject(unmanaged);
-            obj.ClassName = NameOf(nativeName->_data);
-            obj.GCHandle = gcHandle;
-            obj.RefCounted = refCounted.ToBool();
+            Tie(unmanaged, NameOf(nativeName->_data), gcHandle, refCounted.ToBool());
         }
 
         [UnmanagedCallersOnly]

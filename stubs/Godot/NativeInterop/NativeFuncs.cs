@@ -15,6 +15,9 @@ namespace Godot.NativeInterop
         public delegate* unmanaged<godot_string_name*, IntPtr> godotsharp_get_class_constructor;
         public delegate* unmanaged<IntPtr, godot_string_name*, IntPtr, godot_bool, void> godotsharp_internal_tie_managed_to_unmanaged;
         public delegate* unmanaged<IntPtr, void> godotsharp_object_destroy;
+        public delegate* unmanaged<godot_string_name*, godot_string_name*, ulong, IntPtr> godotsharp_method_bind_get_method_with_compatibility;
+        public delegate* unmanaged<IntPtr, IntPtr, void**, void*, void> godotsharp_method_bind_ptrcall;
+        public delegate* unmanaged<godot_string*, IntPtr> godotsharp_engine_get_singleton;
     }
 
     public static unsafe partial class NativeFuncs
@@ -64,5 +67,21 @@ namespace Godot.NativeInterop
         }
 
         public static void godotsharp_object_destroy(IntPtr ptr) => _table.godotsharp_object_destroy(ptr);
+
+        public static IntPtr godotsharp_method_bind_get_method_with_compatibility(in godot_string_name className,
+            in godot_string_name methodName, ulong hash)
+        {
+            fixed (godot_string_name* c = &className, m = &methodName)
+                return _table.godotsharp_method_bind_get_method_with_compatibility(c, m, hash);
+        }
+
+        public static void godotsharp_method_bind_ptrcall(IntPtr method, IntPtr obj, void** args, void* ret) =>
+            _table.godotsharp_method_bind_ptrcall(method, obj, args, ret);
+
+        public static IntPtr godotsharp_engine_get_singleton(in godot_string name)
+        {
+            fixed (godot_string* n = &name)
+                return _table.godotsharp_engine_get_singleton(n);
+        }
     }
 }

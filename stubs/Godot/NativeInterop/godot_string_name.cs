@@ -15,5 +15,19 @@ namespace Godot.NativeInterop
         }
 
         public override readonly string ToString() => NativeEngine.NameOf(_data);
+
+        public readonly struct movable
+        {
+            internal readonly IntPtr _data;
+
+            internal movable(IntPtr data)
+            {
+                _data = data;
+            }
+
+            public static implicit operator godot_string_name(movable value) => new() { _data = value._data };
+
+            public godot_string_name DangerousSelfRef => (godot_string_name)this;
+        }
     }
 }

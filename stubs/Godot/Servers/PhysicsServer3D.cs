@@ -3,7 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Godot.Collections;
+using Dictionary = Godot.Collections.Dictionary;
 
 namespace Godot
 {
