@@ -19,7 +19,7 @@ namespace GodotHost
         private const string Usage =
             "usage: Host <script|res://path|EngineClass> [child/path=Type ...] [--frames N] [--delta SECONDS]\n" +
             "            [--hold ACTION] [--key KEY@FRAME] [--click X,Y@FRAME] [--connect FROM:SIGNAL:TO:METHOD]\n" +
-            "            [--emit NODE:SIGNAL@FRAME] [--call [NODE:][MEMBER.]METHOD[=ARG,...]] [--set NODE:PROPERTY=VALUE]\n" +
+            "            [--emit NODE:SIGNAL[=ARG,...]@FRAME] [--call [NODE:][MEMBER.]METHOD[=ARG,...]] [--set NODE:PROPERTY=VALUE]\n" +
             "            [--path DIR] [--table-size BYTES]";
 
         private static ManagedCallbacks _managed;
@@ -70,7 +70,7 @@ namespace GodotHost
                 }
             }
 
-            if (!StartGame(tableSize))
+            if (!StartGame(tableSize, out _managed))
             {
                 Console.WriteLine("[host] the game's entry failed");
                 return 1;
@@ -101,9 +101,9 @@ namespace GodotHost
             }
             foreach (string assignment in sets)
                 Assign(root, assignment);
-            foreach (string call in calls.Where(c => c.Contains(':')))
+            foreach (string call in calls.Where(HasNode))
                 CallMethod(root, call);
-            calls.RemoveAll(c => c.Contains(':'));
+            calls.RemoveAll(HasNode);
             foreach (string action in holds)
             {
                 InputMap.AddAction(action);
@@ -132,10 +132,13 @@ namespace GodotHost
                 Console.WriteLine($"[host] physics: {line}");
             foreach (string line in RenderingServer.Describe())
                 Console.WriteLine($"[host] rendering: {line}");
+            foreach (NativeCall call in NativeBinds.Calls)
+                Console.WriteLine($"[host] native call: {call}");
             return tree.ExitCode;
         }
 
-        private static bool StartGame(int tableSize)
+        /// <summary>Calls the game's entry with the engine's table, and takes the game's table back.</summary>
+        public static bool StartGame(int tableSize, out ManagedCallbacks managed)
         {
             var table = new UnmanagedCallbacks
             {
@@ -148,9 +151,9 @@ namespace GodotHost
                 .SelectMany(t => t.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
                 .First(m => m.GetCustomAttribute<UnmanagedCallersOnlyAttribute>()?.EntryPoint == "godotsharp_game_main_init");
             var init = (delegate* unmanaged<IntPtr, IntPtr, IntPtr, int, godot_bool>)entry.MethodHandle.GetFunctionPointer();
-            ManagedCallbacks managed = default;
-            godot_bool ok = init(NativeLibrary.GetMainProgramHandle(), (IntPtr)(&managed), (IntPtr)(&table), tableSize);
-            _managed = managed;
+            ManagedCallbacks callbacks = default;
+            godot_bool ok = init(NativeLibrary.GetMainProgramHandle(), (IntPtr)(&callbacks), (IntPtr)(&table), tableSize);
+            managed = callbacks;
             return ok.ToBool();
         }
 
@@ -178,13 +181,15 @@ namespace GodotHost
         /// <summary>[NODE:][MEMBER.]METHOD[=ARG,...]: with a node, as the scene is set up; else after ready.</summary>
         private static void CallMethod(GodotObject root, string call)
         {
-            string[] target = call.Contains(':') ? call.Split(':', 2) : new[] { ".", call };
+            string[] target = HasNode(call) ? call.Split(':', 2) : new[] { ".", call };
             string[] pair = target[1].Split('=', 2);
             string[] members = pair[0].Split('.');
             GodotObject owner = Member(root is Node node ? node.GetNode(target[0]) : root, members.SkipLast(1));
             Variant[] args = pair.Length > 1 ? pair[1].Split(',').Select(Parse).ToArray() : System.Array.Empty<Variant>();
             Console.WriteLine($"[host] {pair[0]}({(pair.Length > 1 ? pair[1] : "")}) = {owner.Call(members[^1], args)}");
         }
+
+        private static bool HasNode(string call) => call.Split('=')[0].Contains(':');
 
         private static GodotObject Member(GodotObject owner, IEnumerable<string> members)
         {
@@ -225,8 +230,9 @@ namespace GodotHost
                     break;
                 case "--emit":
                     string[] part = value.Split(':');
+                    string[] signal = part[1].Split('=', 2);
                     Console.WriteLine($"[host] emit {part[1]} on {part[0]}");
-                    root.GetNode(part[0]).EmitSignal(part[1]);
+                    root.GetNode(part[0]).EmitSignal(signal[0], signal.Length > 1 ? signal[1].Split(',').Select(Parse).ToArray() : System.Array.Empty<Variant>());
                     break;
             }
         }

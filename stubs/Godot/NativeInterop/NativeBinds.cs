@@ -126,11 +126,13 @@ namespace Godot.NativeInterop
                 if (_classes == null)
                 {
                     _classes = new Dictionary<string, Type>();
-                    foreach (Type type in typeof(GodotObject).Assembly.GetTypes().Where(t => !t.IsNested))
+                    foreach (Type type in typeof(GodotObject).Assembly.GetTypes()
+                        .Where(t => !t.IsNested && typeof(GodotObject).IsAssignableFrom(t)))
                     {
                         FieldInfo field = type.GetField("NativeName", BindingFlags.NonPublic | BindingFlags.Public
                             | BindingFlags.Static | BindingFlags.DeclaredOnly);
-                        string name = field?.FieldType == typeof(StringName) ? (field.GetValue(null) as StringName)?.ToString() : null;
+                        string name = type.GetCustomAttribute<GodotClassNameAttribute>()?.Name
+                            ?? (field?.FieldType == typeof(StringName) ? (field.GetValue(null) as StringName)?.ToString() : null);
                         _classes.TryAdd(name ?? GodotObject.NativeClassName(type), type);
                     }
                 }

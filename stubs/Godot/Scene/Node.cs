@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Godot.NativeInterop;
 
 namespace Godot
 {
@@ -61,6 +62,45 @@ namespace Godot
         public virtual void _UnhandledInput(InputEvent @event)
         {
         }
+
+        /// <summary>Engine to C#: the node's virtual methods by their engine names.</summary>
+        protected internal override bool InvokeGodotClassMethod(in godot_string_name method, NativeVariantPtrArgs args, out godot_variant ret)
+        {
+            ret = default;
+            switch (method.ToString(), args.Count)
+            {
+                case ("_enter_tree", 0):
+                    _EnterTree();
+                    return true;
+                case ("_exit_tree", 0):
+                    _ExitTree();
+                    return true;
+                case ("_ready", 0):
+                    _Ready();
+                    return true;
+                case ("_process", 1):
+                    _Process(VariantUtils.ConvertTo<double>(args[0]));
+                    return true;
+                case ("_physics_process", 1):
+                    _PhysicsProcess(VariantUtils.ConvertTo<double>(args[0]));
+                    return true;
+                case ("_input", 1):
+                    _Input(VariantUtils.ConvertTo<InputEvent>(args[0]));
+                    return true;
+                case ("_unhandled_input", 1):
+                    _UnhandledInput(VariantUtils.ConvertTo<InputEvent>(args[0]));
+                    return true;
+            }
+            return base.InvokeGodotClassMethod(method, args, out ret);
+        }
+
+        protected internal override bool HasGodotClassMethod(in godot_string_name method) =>
+            method.ToString() is "_enter_tree" or "_exit_tree" or "_ready" or "_process" or "_physics_process"
+                or "_input" or "_unhandled_input" || base.HasGodotClassMethod(method);
+
+        protected internal override bool HasGodotClassSignal(in godot_string_name signal) =>
+            signal.ToString() is "ready" or "tree_entered" or "tree_exiting" or "tree_exited"
+                || base.HasGodotClassSignal(signal);
 
         public Node GetParent() => _parent;
 
