@@ -35,7 +35,7 @@ namespace Tests
         public void SpriteTurnsOneRadianPerSecondAndS2PrintsItsExports()
         {
             var run = HostRun.Start("S2", "--frames", "4", "--delta", "0.5");
-            Assert.StartsWith("[host] global classes: Test\n5\n20\n", run.Output);
+            Assert.Contains("\n5\n20\n[host] scene ready", run.Output);
             Assert.Contains("S2 (S2) position=(0, 0) rotation=2 ", run.Output);
         }
 

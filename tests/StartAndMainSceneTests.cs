@@ -69,7 +69,7 @@ namespace Tests
         public void TestIsAGlobalClassAndF1ReturnsOne()
         {
             var run = HostRun.Start("Test", "--call", "F1");
-            Assert.Contains("[host] global classes: Test", run.Output);
+            Assert.Contains("[host] global classes: Test,", run.Output);
             Assert.Contains("[host] F1() = 1", run.Output);
         }
 

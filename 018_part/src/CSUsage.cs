@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 public partial class CSUsage : Node
 {
-    private Script testScript = null;
+    private Godot.Script testScript = null;
 
     [Export("GDData")]
     public Resource GDData { get; set; }
@@ -41,7 +41,7 @@ public partial class CSUsage : Node
 
         // The script is attached to an instance of its base type; if the cast yields null,
         // SetScript below throws before the null check runs.
-        Object inst = ClassDB.Instance(testScript.GetInstanceBaseType()) as Object;
+        GodotObject inst = ClassDB.Instantiate(testScript.GetInstanceBaseType()).AsGodotObject();
         inst.SetScript(testScript);
         if (inst != null)
         {
@@ -59,6 +59,18 @@ public partial class CSUsage : Node
         if (inst != null)
         {
             GD.Print("CS Manual Test: " + inst.Get("size").ToString());
+        }
+    }
+
+    private void testNewInstantiation()
+    {
+        testScript = ScriptServer.GetGlobalClassScript("GDData");
+
+        // The script builds its own instance through its "new", as the other language would.
+        Resource inst = testScript.Call("new").AsGodotObject() as Resource;
+        if (inst != null)
+        {
+            GD.Print("CS New Test: " + inst.Get("size").ToString());
         }
     }
 

@@ -11,6 +11,10 @@ namespace Godot
         private string name;
         private string iconPath;
 
+        public string Name => name;
+
+        public string IconPath => iconPath;
+
         public GlobalAttribute(string name = "", string iconPath = "")
         {
             this.name = name;

@@ -3791,4 +3791,108 @@ internal static partial class NativeCalls
             str_dest.Dispose();
         }
     }
+
+    internal static unsafe bool godot_icall_1_106(nint method, nint ptr, string arg1)
+    {
+        ExceptionUtils.ThrowIfNullPtr(ptr, nameof(ptr));
+
+        godot_bool ret = default;
+        godot_string str_dest = Marshaling.ConvertStringToNative(arg1);
+        try
+        {
+            void** argsPtr = stackalloc void*[1]{&str_dest };
+            NativeFuncs.godotsharp_method_bind_ptrcall(method, ptr, argsPtr, &ret);
+            return ret.ToBool();
+        }
+        finally
+        {
+            str_dest.Dispose();
+        }
+    }
+
+    internal static unsafe string godot_icall_1_122(nint method, nint ptr, string arg1)
+    {
+        ExceptionUtils.ThrowIfNullPtr(ptr, nameof(ptr));
+
+        godot_string ret = default;
+        godot_string str_dest = Marshaling.ConvertStringToNative(arg1);
+        try
+        {
+            void** argsPtr = stackalloc void*[1]{&str_dest };
+            NativeFuncs.godotsharp_method_bind_ptrcall(method, ptr, argsPtr, &ret);
+            using godot_string disposableRet = ret;
+            return Marshaling.ConvertStringToManaged(ret);
+        }
+        finally
+        {
+            str_dest.Dispose();
+        }
+    }
+
+    internal static unsafe Script godot_icall_1_1107(nint method, nint ptr, string arg1)
+    {
+        ExceptionUtils.ThrowIfNullPtr(ptr, nameof(ptr));
+
+        godot_ref ret = default;
+        godot_string str_dest = Marshaling.ConvertStringToNative(arg1);
+        try
+        {
+            void** argsPtr = stackalloc void*[1]{&str_dest };
+            NativeFuncs.godotsharp_method_bind_ptrcall(method, ptr, argsPtr, &ret);
+            using godot_ref disposableRet = ret;
+            return (Script)InteropUtils.UnmanagedGetManaged(ret.Reference);
+        }
+        finally
+        {
+            str_dest.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// The result may be any variant value, so it comes back as the value's managed object.
+    /// </summary>
+    internal static unsafe object godot_icall_1_95(nint method, nint ptr, string arg1)
+    {
+        ExceptionUtils.ThrowIfNullPtr(ptr, nameof(ptr));
+
+        godot_variant ret = default;
+        godot_string str_dest = Marshaling.ConvertStringToNative(arg1);
+        try
+        {
+            void** argsPtr = stackalloc void*[1]{&str_dest };
+            NativeFuncs.godotsharp_method_bind_ptrcall(method, ptr, argsPtr, &ret);
+            return Variant.CreateTakingOwnershipOfDisposableValue(ret).Obj;
+        }
+        finally
+        {
+            str_dest.Dispose();
+        }
+    }
+
+    internal static unsafe Godot.Collections.Array godot_icall_0_22(nint method, nint ptr)
+    {
+        ExceptionUtils.ThrowIfNullPtr(ptr, nameof(ptr));
+
+        godot_array ret = default;
+        NativeFuncs.godotsharp_method_bind_ptrcall(method, ptr, null, &ret);
+        return Godot.Collections.Array.CreateTakingOwnershipOfDisposableValue(ret);
+    }
+
+    internal static unsafe Godot.Collections.Dictionary godot_icall_0_204(nint method, nint ptr)
+    {
+        ExceptionUtils.ThrowIfNullPtr(ptr, nameof(ptr));
+
+        godot_dictionary ret = default;
+        NativeFuncs.godotsharp_method_bind_ptrcall(method, ptr, null, &ret);
+        return Godot.Collections.Dictionary.CreateTakingOwnershipOfDisposableValue(ret);
+    }
+
+    /// <summary>
+    /// The engine's _ScriptServer singleton, looked up by its registered name.
+    /// </summary>
+    internal static unsafe IntPtr godot_icall__ScriptServer_get_singleton()
+    {
+        using godot_string name = Marshaling.ConvertStringToNative("_ScriptServer");
+        return NativeFuncs.godotsharp_engine_get_singleton(name);
+    }
 }

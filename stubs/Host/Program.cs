@@ -20,7 +20,7 @@ namespace GodotHost
             "usage: Host <script|res://path|EngineClass> [child/path=Type ...] [--frames N] [--delta SECONDS]\n" +
             "            [--hold ACTION] [--key KEY@FRAME] [--click X,Y@FRAME] [--connect FROM:SIGNAL:TO:METHOD]\n" +
             "            [--emit NODE:SIGNAL[=ARG,...]@FRAME] [--call [NODE:][MEMBER.]METHOD[=ARG,...]] [--set NODE:PROPERTY=VALUE]\n" +
-            "            [--path DIR] [--table-size BYTES]";
+            "            [--global-script NAME=BASE[:PROPERTY=VALUE,...]] [--path DIR] [--table-size BYTES]";
 
         private static ManagedCallbacks _managed;
 
@@ -39,6 +39,7 @@ namespace GodotHost
             var holds = new List<string>();
             var calls = new List<string>();
             var sets = new List<string>();
+            var globalScripts = new List<string>();
             int frames = 3;
             double delta = 1.0 / 60.0;
             int tableSize = sizeof(UnmanagedCallbacks);
@@ -60,6 +61,7 @@ namespace GodotHost
                     case "--connect": connections.Add(value); break;
                     case "--call": calls.Add(value); break;
                     case "--set": sets.Add(value); break;
+                    case "--global-script": globalScripts.Add(value); break;
                     case "--path": ProjectSettings.ProjectPath = System.IO.Path.GetFullPath(value); break;
                     case "--table-size": tableSize = int.Parse(value, CultureInfo.InvariantCulture); break;
                     case "--key" or "--click" or "--emit":
@@ -76,7 +78,18 @@ namespace GodotHost
                 return 1;
             }
 
-            Console.WriteLine($"[host] global classes: {string.Join(", ", ScriptManagerBridge.GetGlobalClassNames())}");
+            foreach (string script in globalScripts)
+            {
+                // NAME=BASE[:PROPERTY=VALUE,...]: a global class of the engine's other script languages.
+                string[] pair = script.Split('=', 2);
+                string[] baseAndProperties = pair[1].Split(':', 2);
+                var properties = (baseAndProperties.Length > 1 ? baseAndProperties[1].Split(',') : System.Array.Empty<string>())
+                    .Select(p => p.Split('=', 2)).ToDictionary(p => p[0], p => Parse(p[1]));
+                GlobalClasses.RegisterScript(pair[0], baseAndProperties[0], properties);
+            }
+            Console.WriteLine("[host] global classes: " + string.Join(", ", ScriptServer.GetGlobalClassList().Select(c => c.As<Godot.Collections.Dictionary>())
+                .Select(c => c["icon"].AsString() == "" ? c["class"].AsString() : $"{c["class"]} ({c["icon"]})")));
+            int gameCalls = NativeBinds.Calls.Count;
             var tree = new SceneTree();
             GodotObject instance = Instantiate(scene) ?? throw new ArgumentException($"No script or class '{scene}'.");
             if (instance is not Node root)
@@ -132,7 +145,7 @@ namespace GodotHost
                 Console.WriteLine($"[host] physics: {line}");
             foreach (string line in RenderingServer.Describe())
                 Console.WriteLine($"[host] rendering: {line}");
-            foreach (NativeCall call in NativeBinds.Calls)
+            foreach (NativeCall call in NativeBinds.Calls.Skip(gameCalls))
                 Console.WriteLine($"[host] native call: {call}");
             return tree.ExitCode;
         }
@@ -157,7 +170,8 @@ namespace GodotHost
             return ok.ToBool();
         }
 
-        /// <summary>A script through the game's callback, else an engine class; Godot.X is always the engine's class X.</summary>
+        /// <summary>A script through the game's callback, else an engine class, else a global class of another
+        /// language; Godot.X is always the engine's class X.</summary>
         private static GodotObject Instantiate(string name)
         {
             if (name.StartsWith("Godot."))
@@ -165,7 +179,8 @@ namespace GodotHost
             IntPtr ptr;
             fixed (char* chars = name)
                 ptr = _managed.ScriptManagerBridge_CreateManagedForScript(chars, name.Length);
-            return ptr != IntPtr.Zero ? InteropUtils.UnmanagedGetManaged(ptr) : ClassDB.Instantiate(name).AsGodotObject();
+            return ptr != IntPtr.Zero ? InteropUtils.UnmanagedGetManaged(ptr)
+                : ClassDB.Instantiate(name).AsGodotObject() ?? ScriptServer.InstantiateGlobalClass(name) as GodotObject;
         }
 
         /// <summary>NODE:PROPERTY[.PROPERTY]=VALUE.</summary>
@@ -252,7 +267,8 @@ namespace GodotHost
             };
             // The script's own fields, as a debugger shows them.
             for (Type type = node.GetType(); type.Assembly != typeof(GodotObject).Assembly; type = type.BaseType)
-                foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
+                    .Where(f => !f.Name.StartsWith('<')))
                     state += $" {field.Name}={Describe(field.GetValue(node))}";
             Console.WriteLine($"{new string(' ', depth * 2)}{node.Name} ({node.GetType().Name}){state}");
             for (int i = 0; i < node.GetChildCount(); i++)

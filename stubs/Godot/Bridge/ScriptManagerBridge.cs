@@ -22,8 +22,14 @@ namespace Godot.Bridge
                 ScriptsByName[type.FullName] = type;
                 if (type.GetCustomAttribute<ScriptPathAttribute>() is { } scriptPath)
                     ScriptsByPath[scriptPath.Path] = type;
-                if (type.IsDefined(typeof(GlobalClassAttribute), false))
-                    GlobalClasses[type.Name] = type;
+                var global = type.GetCustomAttribute<GlobalAttribute>();
+                if (global == null && !type.IsDefined(typeof(GlobalClassAttribute), false))
+                    continue;
+                string name = string.IsNullOrEmpty(global?.Name) ? type.Name : global.Name;
+                GlobalClasses[name] = type;
+                NativeInterop.GlobalClasses.Register(new NativeInterop.GlobalClasses.Entry(name, "C#",
+                    type.GetCustomAttribute<ScriptPathAttribute>()?.Path ?? $"res://{type.FullName}.cs",
+                    GodotObject.NativeClassName(type.BaseType), global?.IconPath ?? "", new CSharpScript { ScriptType = type }));
             }
         }
 
@@ -35,8 +41,6 @@ namespace Godot.Bridge
                 return type;
             return null;
         }
-
-        public static IReadOnlyCollection<string> GetGlobalClassNames() => GlobalClasses.Keys.ToArray();
 
         internal static GodotObject CreateManagedForScript(string nameOrPath)
         {

@@ -24,9 +24,28 @@ namespace Godot
         public string Path { get; }
     }
 
+    public enum PropertyHint : long
+    {
+        None = 0,
+    }
+
+    /// <summary>Marks a member the editor shows and resources save; the hint string narrows what it takes.</summary>
     [AttributeUsage(AttributeTargets.Field | AttributeTargets.Property)]
     public sealed class ExportAttribute : Attribute
     {
+        public ExportAttribute(PropertyHint hint = PropertyHint.None, string hintString = "")
+        {
+            Hint = hint;
+            HintString = hintString;
+        }
+
+        public ExportAttribute(string hintString) : this(PropertyHint.None, hintString)
+        {
+        }
+
+        public PropertyHint Hint { get; }
+
+        public string HintString { get; }
     }
 }
 

@@ -6,7 +6,7 @@ namespace Godot
 {
     public static class ClassDB
     {
-        private static Type Find(string @class) =>
+        internal static Type Find(string @class) =>
             typeof(GodotObject).Assembly.GetTypes().FirstOrDefault(t => t.Namespace == "Godot" && !t.IsAbstract
                 && typeof(GodotObject).IsAssignableFrom(t) && GodotObject.NativeClassName(t) == @class);
 

@@ -91,6 +91,16 @@ namespace Godot.Collections
         private readonly System.Collections.Generic.Dictionary<object, (Variant Key, Variant Value)> _entries = new();
         private System.IntPtr _native;
 
+        public Dictionary()
+        {
+        }
+
+        public Dictionary(Dictionary dictionary)
+        {
+            foreach (var (key, value) in dictionary)
+                this[key] = value;
+        }
+
         internal godot_dictionary.movable NativeValue =>
             new(NativeEngine.Get(_native) == this ? _native : _native = NativeEngine.Alloc(this));
 

@@ -28,6 +28,8 @@ namespace Godot
 
         public static MainLoop GetMainLoop() => MainLoop;
 
+        public static GodotObject GetSingleton(StringName name) => InteropUtils.EngineGetSingleton(name);
+
         public static bool IsEditorHint() => false;
 
         /// <summary>Frames drawn in the last whole second of frame time.</summary>

@@ -14,6 +14,8 @@ namespace Godot
         internal IntPtr NativePtr;
         private bool _disposed;
         private readonly Dictionary<string, List<Callable>> _connections = new();
+        private Script _script;
+        private readonly Dictionary<string, Variant> _scriptProperties = new();
 
         public GodotObject() : this(false)
         {
@@ -155,12 +157,29 @@ namespace Godot
 
         public bool HasMethod(StringName method) => FindMethod(method, -1) != null;
 
+        /// <summary>Attaches a script; the object takes the script's properties with their defaults.</summary>
+        public void SetScript(Variant script)
+        {
+            var attached = script.As<Script>();
+            if (attached != null && ClassDB.Find(attached.GetInstanceBaseType()) is Type baseType && !baseType.IsInstanceOfType(this))
+            {
+                GD.PrintErr($"Script inherits from native type '{attached.GetInstanceBaseType()}', so it can't be assigned to an object of type '{NativeClassName(GetType())}'.");
+                return;
+            }
+            _script = attached;
+            _scriptProperties.Clear();
+            foreach (var (name, value) in _script?.PropertyDefaults ?? new Dictionary<string, Variant>())
+                _scriptProperties[name] = value;
+        }
+
+        public Variant GetScript() => Variant.From(_script);
+
         /// <summary>A property or field of the object's script or class by name; nil when it has none.</summary>
         public Variant Get(StringName property) => FindMember(property) switch
         {
             PropertyInfo p => Variant.From(p.GetValue(this)),
             FieldInfo f => Variant.From(f.GetValue(this)),
-            _ => default,
+            _ => _scriptProperties.GetValueOrDefault(property),
         };
 
         public void Set(StringName property, Variant value)
@@ -172,6 +191,9 @@ namespace Godot
                     break;
                 case FieldInfo f:
                     f.SetValue(this, value.ConvertTo(f.FieldType));
+                    break;
+                case null when _scriptProperties.ContainsKey(property):
+                    _scriptProperties[property] = value;
                     break;
             }
         }
@@ -192,7 +214,8 @@ namespace Godot
         private MethodInfo FindMethod(string name, int argCount)
         {
             const BindingFlags flags = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
-            return GetType().GetMethods(flags).FirstOrDefault(m => m.Name == name && (argCount < 0
+            string pascal = string.Concat(name.Split('_').Select(w => w.Length == 0 ? w : char.ToUpperInvariant(w[0]) + w.Substring(1)));
+            return GetType().GetMethods(flags).FirstOrDefault(m => (m.Name == name || m.Name == pascal) && (argCount < 0
                 || (argCount <= m.GetParameters().Length && m.GetParameters().Skip(argCount).All(p => p.HasDefaultValue))));
         }
 

@@ -87,6 +87,7 @@ namespace Godot.NativeInterop
             table.godotsharp_method_bind_get_method_with_compatibility = &NativeBinds.GetMethodWithCompatibility;
             table.godotsharp_method_bind_ptrcall = &NativeBinds.PtrCall;
             table.godotsharp_engine_get_singleton = &NativeBinds.GetSingleton;
+            GlobalClasses.InstallScriptServer();
         }
 
         /// <summary>A native object of a class, as the engine makes one for itself (singletons, results).</summary>

@@ -2,17 +2,6 @@
 // they hold no state of their own here.
 namespace Godot
 {
-    public partial class Script : Resource
-    {
-        public Script()
-        {
-        }
-
-        internal Script(bool memoryOwn) : base(memoryOwn)
-        {
-        }
-    }
-
     public partial class PackedScene : Resource
     {
         public PackedScene()
