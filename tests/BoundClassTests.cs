@@ -47,6 +47,28 @@ namespace Tests
         }
 
         [Fact]
+        public void BoundMethodsMarshalStructsVariantsNamesAndEngineMadeObjects()
+        {
+            _ = Callbacks;
+            Vector2 ratio = default;
+            NativeBinds.RegisterHandler("VirtualJoystick", "set_initial_offset_ratio", call => ratio = (Vector2)call.Args[0]);
+            NativeBinds.RegisterHandler("VirtualJoystick", "get_initial_offset_ratio", call => ratio);
+            var joystick = new VirtualJoystick { InitialOffsetRatio = new Vector2(0.25f, 0.75f) };
+            Assert.Equal(new Vector2(0.25f, 0.75f), joystick.InitialOffsetRatio);
+
+            NativeBinds.RegisterHandler("DorleTecSettings", "get_setting", call => call.Args[1]);
+            Assert.Equal("fallback", new DorleTecSettings().GetSetting("theme", "fallback").AsString());
+
+            // A static bound method: no instance; the engine answers with an object it made itself,
+            // which reaches C# as the class that binds it.
+            NativeBinds.RegisterHandler("SummerJoinTarget", "queue", call =>
+                InteropUtils.UnmanagedGetManaged(NativeEngine.CreateObject("SummerJoinTarget")));
+            Assert.IsType<SummerJoinTarget>(SummerJoinTarget.Queue("ranked"));
+            NativeCall last = NativeBinds.Calls.Last();
+            Assert.Equal(("queue", IntPtr.Zero, "ranked"), (last.Method, last.Instance, last.Args[0].ToString()));
+        }
+
+        [Fact]
         public void SignalEventsConnectConvertTheirArgumentsAndDisconnect()
         {
             _ = Callbacks;
