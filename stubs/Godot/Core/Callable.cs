@@ -62,12 +62,6 @@ namespace Godot
 
         public static Callable From(Action action) => new Callable(action);
 
-        public static Callable From<T0>(Action<T0> action) => new Callable(action);
-
-        public static Callable From<T0, T1>(Action<T0, T1> action) => new Callable(action);
-
-        public static Callable From<TResult>(Func<TResult> func) => new Callable(func);
-
         public Variant Call(params Variant[] args)
         {
             if (Delegate == null)

@@ -10,8 +10,6 @@ namespace Godot
             typeof(GodotObject).Assembly.GetTypes().FirstOrDefault(t => t.Namespace == "Godot" && !t.IsAbstract
                 && typeof(GodotObject).IsAssignableFrom(t) && GodotObject.NativeClassName(t) == @class);
 
-        public static bool ClassExists(StringName @class) => Find(@class) != null;
-
         public static Variant Instantiate(StringName @class)
         {
             Type type = Find(@class);

@@ -81,8 +81,6 @@ namespace Godot.Collections
 
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 
-        public static explicit operator Array(Array<T> from) => from._underlying;
-
         public override string ToString() => _underlying.ToString();
     }
 

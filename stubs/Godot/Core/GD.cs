@@ -30,8 +30,6 @@ namespace Godot
 
         public static GodotObject GetSingleton(StringName name) => InteropUtils.EngineGetSingleton(name);
 
-        public static bool IsEditorHint() => false;
-
         /// <summary>Frames drawn in the last whole second of frame time.</summary>
         public static double GetFramesPerSecond() => _framesPerSecond;
 

@@ -127,9 +127,6 @@ namespace Godot
                 list.Remove(callable);
         }
 
-        public bool IsConnected(StringName signal, Callable callable) =>
-            _connections.TryGetValue(signal, out var list) && list.Contains(callable);
-
         public Error EmitSignal(StringName signal, params Variant[] args)
         {
             if (!_connections.TryGetValue(signal, out var list))

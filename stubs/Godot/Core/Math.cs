@@ -239,8 +239,6 @@ namespace Godot
         public float Z;
         public float W;
 
-        public static Quaternion Identity => new() { W = 1 };
-
         public override readonly string ToString() =>
             string.Create(CultureInfo.InvariantCulture, $"({X}, {Y}, {Z}, {W})");
     }

@@ -12,9 +12,5 @@ namespace Godot
         public GodotObject Owner { get; }
 
         public StringName Name { get; }
-
-        public Error Connect(Callable callable, uint flags = 0) => Owner.Connect(Name, callable, flags);
-
-        public void Emit(params Variant[] args) => Owner.EmitSignal(Name, args);
     }
 }

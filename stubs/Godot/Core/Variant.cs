@@ -87,9 +87,7 @@ namespace Godot
         public readonly float AsSingle() => As<float>();
         public readonly double AsDouble() => As<double>();
         public readonly string AsString() => As<string>();
-        public readonly StringName AsStringName() => As<StringName>();
         public readonly GodotObject AsGodotObject() => As<GodotObject>();
-        public readonly Vector2 AsVector2() => As<Vector2>();
         public readonly Vector3 AsVector3() => As<Vector3>();
         public readonly Rid AsRid() => As<Rid>();
         public readonly Transform3D AsTransform3D() => As<Transform3D>();

@@ -92,8 +92,6 @@ namespace Godot
                 Pressed.Add(action);
         }
 
-        public static void ActionRelease(StringName action) => Pressed.Remove(action);
-
         /// <summary>Feeds an event to the main loop's tree as if the device had sent it.</summary>
         public static void ParseInputEvent(InputEvent @event) => (Engine.MainLoop as SceneTree)?.PushInput(@event);
     }

@@ -177,8 +177,6 @@ namespace Godot
 
         public T GetNode<T>(NodePath path) where T : class => (T)(object)GetNode(path);
 
-        public T GetNodeOrNull<T>(NodePath path) where T : class => GetNodeOrNull(path) as T;
-
         public void QueueFree()
         {
             if (_tree == null)

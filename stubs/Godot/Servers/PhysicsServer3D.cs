@@ -74,9 +74,6 @@ namespace Godot
         /// <summary>A space's own parameters stand for its default area's.</summary>
         public static void AreaSetParam(Rid area, AreaParameter param, Variant value) => Spaces[area][param] = value;
 
-        public static Variant AreaGetParam(Rid area, AreaParameter param) =>
-            Spaces[area].TryGetValue(param, out Variant value) ? value : default;
-
         public static Rid BodyCreate()
         {
             Rid body = Rid.Allocate();
@@ -86,8 +83,6 @@ namespace Godot
 
         public static void BodySetMode(Rid body, BodyMode mode) => Bodies[body].Mode = mode;
 
-        public static BodyMode BodyGetMode(Rid body) => Bodies[body].Mode;
-
         public static void BodySetSpace(Rid body, Rid space) => Bodies[body].Space = space;
 
         public static void BodySetState(Rid body, BodyState state, Variant value)
@@ -95,9 +90,6 @@ namespace Godot
             if (state == BodyState.Transform)
                 Bodies[body].Transform = value.AsTransform3D();
         }
-
-        public static Variant BodyGetState(Rid body, BodyState state) =>
-            state == BodyState.Transform ? Bodies[body].Transform : default;
 
         public static void BodyAddShape(Rid body, Rid shape, Transform3D? transform = null, bool disabled = false) =>
             Bodies[body].Shapes.Add((shape, transform ?? Transform3D.Identity));
@@ -110,8 +102,6 @@ namespace Godot
         }
 
         public static void ShapeSetData(Rid shape, Variant data) => Shapes[shape].Data = data;
-
-        public static Variant ShapeGetData(Rid shape) => Shapes[shape].Data;
 
         public static PhysicsDirectSpaceState3D SpaceGetDirectState(Rid space) => new() { Space = space };
 

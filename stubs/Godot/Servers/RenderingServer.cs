@@ -91,8 +91,6 @@ namespace Godot
             });
         }
 
-        public static int MeshGetSurfaceCount(Rid mesh) => Meshes[mesh].Count;
-
         public static void MeshSurfaceSetMaterial(Rid mesh, int surface, Rid material) => Meshes[mesh][surface].Material = material;
 
         public static Rid MaterialCreate()
