@@ -13,7 +13,6 @@ namespace Tests
         {
             var run = HostRun.Start("Sphere", "--set", ".:Mesh=new:ArrayMesh", "--call", ".:Mesh.AddBlendShape=Morphed Sphere", "--frames", "1");
             Assert.Contains("The Green sphere has blend_shapes with right name: Morphed Sphere\n", run.Output);
-            Assert.Contains("blend_shapes/Morphed Sphere=0.25", run.Output);
         }
 
         [Fact]

@@ -260,8 +260,7 @@ namespace GodotHost
                 Label n => $" text=\"{n.Text}\"",
                 Godot.Button n => $" text=\"{n.Text}\"",
                 TextureButton n => $" texture_normal={Describe(n.TextureNormal)}",
-                MeshInstance3D n => $" position={n.Position} mesh={Describe(n.Mesh)}" + string.Concat(Enumerable.Range(0, (n.Mesh as ArrayMesh)?.GetBlendShapeCount() ?? 0)
-                    .Select(i => $" blend_shapes/{((ArrayMesh)n.Mesh).GetBlendShapeName(i)}={n.GetBlendShapeValue(i).ToString(CultureInfo.InvariantCulture)}")),
+                MeshInstance3D n => $" position={n.Position} mesh={Describe(n.Mesh)}",
                 Node3D n => $" position={n.Position}",
                 _ => "",
             };

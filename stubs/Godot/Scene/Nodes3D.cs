@@ -118,8 +118,6 @@ namespace Godot
 
     public partial class MeshInstance3D : GeometryInstance3D
     {
-        private readonly Dictionary<int, float> _blendShapeValues = new();
-
         public MeshInstance3D()
         {
         }
@@ -129,22 +127,6 @@ namespace Godot
         }
 
         public Mesh Mesh { get; set; }
-
-        public int FindBlendShapeByName(StringName name) => (Mesh as ArrayMesh)?.FindBlendShape(name) ?? -1;
-
-        public float GetBlendShapeValue(int blendShapeIdx) => _blendShapeValues.GetValueOrDefault(blendShapeIdx);
-
-        public void SetBlendShapeValue(int blendShapeIdx, float value) => _blendShapeValues[blendShapeIdx] = value;
-
-        /// <summary>The instance's blend_shapes/NAME properties.</summary>
-        public override bool _Set(StringName property, Variant value)
-        {
-            string name = property;
-            if (!name.StartsWith("blend_shapes/") || FindBlendShapeByName(name.Substring(13)) is not (>= 0 and var index))
-                return false;
-            SetBlendShapeValue(index, value.AsSingle());
-            return true;
-        }
     }
 
     public partial class Mesh : Resource
@@ -172,11 +154,7 @@ namespace Godot
 
         public void AddBlendShape(StringName name) => _blendShapes.Add(name);
 
-        public int GetBlendShapeCount() => _blendShapes.Count;
-
         public StringName GetBlendShapeName(int index) => _blendShapes[index];
-
-        internal int FindBlendShape(string name) => _blendShapes.IndexOf(name);
     }
 
     public partial class Material : Resource
