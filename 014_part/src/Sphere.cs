@@ -12,6 +12,6 @@ public class Sphere : MeshInstance3D
     public override void _Process(double delta)
     {
         // Runs every frame.
-        _Set("blend_shapes/Morphed Sphere", 0.25);
+        Set("blend_shapes/Morphed Sphere", 0.25f);
     }
 }
