@@ -65,36 +65,36 @@ public partial class SummerNetworkStateBuffer : RefCounted
     /// The native result is boxed and unboxed into SummerResult, so the native return value must
     /// stay compatible with that enum.
     /// </summary>
-    public SummerResult Configure(SummerNetworkStateStream contract) => (SummerResult)(object)NativeCalls.godot_icall_1_295(MethodBind0, GodotObject.GetPtr(this), GodotObject.GetPtr(contract));
+    public SummerResult Configure(SummerNetworkStateStream contract) => (SummerResult)NativeCalls.godot_icall_1_295(MethodBind0, GodotObject.GetPtr(this), GodotObject.GetPtr(contract));
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public bool IsConfigured() => global::Godot.NativeInterop.GodotBoolExtensions.ToBool(NativeCalls.godot_icall_0_15(MethodBind1, GodotObject.GetPtr(this)));
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public SummerNetworkStateStream GetContract() => (SummerNetworkStateStream)(object)NativeCalls.godot_icall_0_87(MethodBind2, GodotObject.GetPtr(this));
+    public SummerNetworkStateStream GetContract() => (SummerNetworkStateStream)NativeCalls.godot_icall_0_87(MethodBind2, GodotObject.GetPtr(this));
 
     /// <summary>
     /// A null key is sent as a default StringName, and a null state as a new empty Dictionary. The
     /// native side therefore never receives a null dictionary, so a null state replaces the record
     /// with an empty one instead of failing here.
     /// </summary>
-    public SummerResult ReplaceState(StringName key, global::Godot.Collections.Dictionary state) => (SummerResult)(object)NativeCalls.godot_icall_2_1388(MethodBind3, GodotObject.GetPtr(this), (godot_string_name)(key?.NativeValue ?? default), (godot_dictionary)(state ?? new global::Godot.Collections.Dictionary()).NativeValue);
+    public SummerResult ReplaceState(StringName key, global::Godot.Collections.Dictionary state) => (SummerResult)NativeCalls.godot_icall_2_1388(MethodBind3, GodotObject.GetPtr(this), (godot_string_name)(key?.NativeValue ?? default), (godot_dictionary)(state ?? new global::Godot.Collections.Dictionary()).NativeValue);
 
     /// <summary>
     /// A null key is sent as a default StringName rather than throwing on the managed side.
     /// </summary>
-    public SummerResult RemoveState(StringName key) => (SummerResult)(object)NativeCalls.godot_icall_1_145(MethodBind4, GodotObject.GetPtr(this), (godot_string_name)(key?.NativeValue ?? default));
+    public SummerResult RemoveState(StringName key) => (SummerResult)NativeCalls.godot_icall_1_145(MethodBind4, GodotObject.GetPtr(this), (godot_string_name)(key?.NativeValue ?? default));
 
     /// <summary>
     /// This is the remote counterpart of ReplaceState. The version is passed through unchanged, and
     /// a null state becomes an empty Dictionary as in ReplaceState.
     /// </summary>
-    public SummerResult ApplyState(StringName key, long version, global::Godot.Collections.Dictionary state) => (SummerResult)(object)NativeCalls.godot_icall_3_1409(MethodBind5, GodotObject.GetPtr(this), (godot_string_name)(key?.NativeValue ?? default), version, (godot_dictionary)(state ?? new global::Godot.Collections.Dictionary()).NativeValue);
+    public SummerResult ApplyState(StringName key, long version, global::Godot.Collections.Dictionary state) => (SummerResult)NativeCalls.godot_icall_3_1409(MethodBind5, GodotObject.GetPtr(this), (godot_string_name)(key?.NativeValue ?? default), version, (godot_dictionary)(state ?? new global::Godot.Collections.Dictionary()).NativeValue);
 
     /// <summary>
     /// The remote removal carries a version, while the local RemoveState takes none.
     /// </summary>
-    public SummerResult ApplyRemove(StringName key, long version) => (SummerResult)(object)NativeCalls.godot_icall_2_1410(MethodBind6, GodotObject.GetPtr(this), (godot_string_name)(key?.NativeValue ?? default), version);
+    public SummerResult ApplyRemove(StringName key, long version) => (SummerResult)NativeCalls.godot_icall_2_1410(MethodBind6, GodotObject.GetPtr(this), (godot_string_name)(key?.NativeValue ?? default), version);
 
     /// <summary>
     /// A null key is checked as a default StringName rather than throwing.

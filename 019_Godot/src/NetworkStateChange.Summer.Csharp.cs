@@ -58,7 +58,7 @@ public class SummerNetworkStateChange : RefCounted
     /// Timing is exposed only as a method, not a property, and is cast from the native object
     /// result to SummerNetworkTiming.
     /// </summary>
-    public SummerNetworkTiming GetTiming() => (SummerNetworkTiming)(object)NativeCalls.godot_icall_0_87(MethodBind0, GodotObject.GetPtr(this));
+    public SummerNetworkTiming GetTiming() => (SummerNetworkTiming)NativeCalls.godot_icall_0_87(MethodBind0, GodotObject.GetPtr(this));
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public StringName GetStreamId() => NativeCalls.godot_icall_0_89(MethodBind1, GodotObject.GetPtr(this));

@@ -24,7 +24,7 @@ public partial class SummerModSceneSurface : Resource
     {
         // The native result is cast straight to the policy type. A returned object of any other
         // class throws InvalidCastException here instead of yielding null.
-        return (SummerModScenePolicy)(object)NativeCalls.godot_icall_0_87(MethodBind1, GodotObject.GetPtr(this));
+        return (SummerModScenePolicy)NativeCalls.godot_icall_0_87(MethodBind1, GodotObject.GetPtr(this));
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
     public void SetPreviewScene(PackedScene value)
@@ -34,7 +34,7 @@ public partial class SummerModSceneSurface : Resource
     [EditorBrowsable(EditorBrowsableState.Never)]
     public PackedScene GetPreviewScene()
     {
-        return (PackedScene)(object)NativeCalls.godot_icall_0_87(MethodBind3, GodotObject.GetPtr(this));
+        return (PackedScene)NativeCalls.godot_icall_0_87(MethodBind3, GodotObject.GetPtr(this));
     }
     /// <summary>
     /// The returned surface is a new wrapper and not this instance. The root kind and commit order
@@ -42,7 +42,7 @@ public partial class SummerModSceneSurface : Resource
     /// </summary>
     public SummerModSceneSurface CreatePublicSurface()
     {
-        return (SummerModSceneSurface)(object)NativeCalls.godot_icall_0_87(MethodBind4, GodotObject.GetPtr(this));
+        return (SummerModSceneSurface)NativeCalls.godot_icall_0_87(MethodBind4, GodotObject.GetPtr(this));
     }
     /// <summary>
     /// Read this after CreatePublicSurface yields nothing usable. It is a plain string, so callers

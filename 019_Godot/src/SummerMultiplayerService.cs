@@ -23,7 +23,7 @@ public class SummerMultiplayerService : GodotObject
     public delegate void DisconnectedEventHandler(string code, string detail);
     public SummerAvailability GetAvailability()
     {
-        return (SummerAvailability)(object)NativeCalls.godot_icall_0_87(MethodBind0, GodotObject.GetPtr(this));
+        return (SummerAvailability)NativeCalls.godot_icall_0_87(MethodBind0, GodotObject.GetPtr(this));
     }
     /// <summary>
     /// A null options argument becomes an empty dictionary, so the native method never receives a
@@ -32,12 +32,12 @@ public class SummerMultiplayerService : GodotObject
     public SummerOperation HostLocalWorld(Dictionary options = null)
     {
         // The result is an operation object to track, not a completed session.
-        return (SummerOperation)(object)NativeCalls.godot_icall_1_1386(MethodBind1, GodotObject.GetPtr(this), (godot_dictionary)(options ?? new Dictionary()).NativeValue);
+        return (SummerOperation)NativeCalls.godot_icall_1_1386(MethodBind1, GodotObject.GetPtr(this), (godot_dictionary)(options ?? new Dictionary()).NativeValue);
     }
     public SummerOperation LeaveSession()
     {
         // Also returns an operation, so leaving is asynchronous in the same way as hosting.
-        return (SummerOperation)(object)NativeCalls.godot_icall_0_87(MethodBind2, GodotObject.GetPtr(this));
+        return (SummerOperation)NativeCalls.godot_icall_0_87(MethodBind2, GodotObject.GetPtr(this));
     }
     /// <summary>
     /// Exactly two arguments are required. Any other count throws before the handler runs, so the

@@ -475,7 +475,7 @@ namespace Godot
 		{
 			// The native result comes back as a GodotObject and is cast through object to the
 			// wrapper type. If the native side returns a different class, this cast throws.
-			return (SummerNetworkTiming)(object)NativeCalls.godot_icall_0_87(MethodBind2, GodotObject.GetPtr(this));
+			return (SummerNetworkTiming)NativeCalls.godot_icall_0_87(MethodBind2, GodotObject.GetPtr(this));
 		}
 
 		/// <summary>
@@ -506,7 +506,7 @@ namespace Godot
 			// A null list is replaced by an empty array before the native call, so the engine
 			// always receives a valid array handle. Passing null therefore means sealing with no
 			// sessions, not an error on this side.
-			return (SummerResult)(object)NativeCalls.godot_icall_1_1368(MethodBind6, GodotObject.GetPtr(this), (godot_array)(sessions ?? new Godot.Collections.Array<SummerSession>()).NativeValue);
+			return (SummerResult)NativeCalls.godot_icall_1_1368(MethodBind6, GodotObject.GetPtr(this), (godot_array)(sessions ?? new Godot.Collections.Array<SummerSession>()).NativeValue);
 		}
 
 		/// <summary>
@@ -518,7 +518,7 @@ namespace Godot
 			// Both dictionaries are null-coalesced to empty ones, so omitting ratingDeltas sends
 			// an empty map rather than a null handle. Outcomes and deltas are keyed by session
 			// object, so a session missing from a map simply has no entry there.
-			return (SummerMatchConclusionOperation)(object)NativeCalls.godot_icall_3_1346(MethodBind7, GodotObject.GetPtr(this), (godot_dictionary)(outcomes ?? new Godot.Collections.Dictionary<SummerSession, SummerNetworkWorld.MatchOutcome>()).NativeValue, reason, (godot_dictionary)(ratingDeltas ?? new Godot.Collections.Dictionary<SummerSession, int>()).NativeValue);
+			return (SummerMatchConclusionOperation)NativeCalls.godot_icall_3_1346(MethodBind7, GodotObject.GetPtr(this), (godot_dictionary)(outcomes ?? new Godot.Collections.Dictionary<SummerSession, SummerNetworkWorld.MatchOutcome>()).NativeValue, reason, (godot_dictionary)(ratingDeltas ?? new Godot.Collections.Dictionary<SummerSession, int>()).NativeValue);
 		}
 
 		/// <summary>
@@ -527,7 +527,7 @@ namespace Godot
 		/// </summary>
 		public SummerOperation Complete(string reason = "world_complete")
 		{
-			return (SummerOperation)(object)NativeCalls.godot_icall_1_546(MethodBind8, GodotObject.GetPtr(this), reason);
+			return (SummerOperation)NativeCalls.godot_icall_1_546(MethodBind8, GodotObject.GetPtr(this), reason);
 		}
 
 		public bool IsReady()
